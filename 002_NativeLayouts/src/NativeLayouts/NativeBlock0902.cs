@@ -1,0 +1,13 @@
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace NativeLayouts;
+
+/// <summary>
+/// One-byte stateless block; Module1 only reinterprets its address as an ElementAllocator.
+/// </summary>
+[NativeCppClass]
+[StructLayout(LayoutKind.Explicit, Size = 1)]
+internal struct NativeBlock0902
+{
+}
