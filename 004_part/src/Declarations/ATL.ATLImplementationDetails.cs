@@ -1,0 +1,5 @@
+using System.Runtime.CompilerServices;
+
+namespace ATL.ATLImplementationDetails;
+
+[NativeCppClass] internal struct CAtlStringMgrStaticInitializer { }
