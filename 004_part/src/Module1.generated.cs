@@ -88,7 +88,7 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int AfxMessageBox(sbyte* p0, uint p1, uint p2);
 
-	[DllImport(NativeHalf, ExactSpelling = false, PreserveSig = true, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport(NativeHalf, EntryPoint = "SGStringInitEmpty", ExactSpelling = false, PreserveSig = true, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe CSGString* SGStringInit(CSGString* p0);
 

@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 
 [NativeCppClass] internal struct AFX_EXCEPTION_LINK { }
 [NativeCppClass] internal struct AFX_MAINTAIN_STATE2 { }
@@ -19,7 +20,7 @@ using System.Runtime.CompilerServices;
 [NativeCppClass] internal struct CGdiObject { }
 [NativeCppClass] internal struct CObject { }
 [NativeCppClass] internal struct CRuntimeClass { }
-[NativeCppClass] internal struct CSGString { }
+[NativeCppClass] [StructLayout(LayoutKind.Explicit, Size = 8)] internal struct CSGString { }
 [NativeCppClass] internal struct CStringA { }
 [NativeCppClass] internal struct CWeb { }
 [NativeCppClass] internal struct CWinApp { }
