@@ -418,7 +418,7 @@ internal partial class Module1
 
     internal static unsafe void ReserveTaxMonths(NativeLayouts.Blob24Record48* self, ulong _Newcapacity)
     {
-        // The capacity check uses arte, which is a different routine from the ajkf used in
+        // The capacity check uses arte, which is a different routine from the ThrowBadArrayNewLength used in
         // AllocateTaxMonths. The limit is the same 6-byte-element maximum, so reserve and allocate
         // reject the same sizes.
         if (_Newcapacity > 3074457345618258602uL)
@@ -624,20 +624,20 @@ internal partial class Module1
 
     internal static unsafe TaxMonth* AllocateTaxMonths(NativeLayouts.TaxMonthAllocator* allocator, ulong _Count)
     {
-        // Counts above this limit go to ajkf before any multiplication, so the byte count below
+        // Counts above this limit go to ThrowBadArrayNewLength before any multiplication, so the byte count below
         // can never wrap around.
         if (_Count > 3074457345618258602uL)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
 
         // Each tax month occupies 6 bytes. The cap above keeps this product inside 64 bits:
         // 3074457345618258602 * 6 = 18446744073709551612, which is just under 2^64.
         ulong byteCount = _Count * 6;
-        // Requests of 4096 bytes or more go through ajkg and smaller ones through @new. A count of
+        // Requests of 4096 bytes or more go through AllocateLargeBlock and smaller ones through @new. A count of
         // zero allocates nothing and returns null, so callers must accept a null buffer for an
         // empty vector.
-        return (TaxMonth*)((byteCount >= 4096) ? ajkg(byteCount) : ((byteCount != 0L) ? @new(byteCount) : null));
+        return (TaxMonth*)((byteCount >= 4096) ? AllocateLargeBlock(byteCount) : ((byteCount != 0L) ? @new(byteCount) : null));
     }
 
     internal static unsafe NativeLayouts.TaxYearAllocator* GetTaxYearAllocatorConst(NativeLayouts.Blob24Record02* self)
@@ -698,7 +698,7 @@ internal partial class Module1
         // fits in 64 bits.
         if (_Count > 3074457345618258602uL)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
 
         return _Count * 6;
@@ -710,15 +710,15 @@ internal partial class Module1
         // accepted there could overflow here.
         if (_Count > 576460752303423487uL)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
 
         // Each tax year occupies 32 bytes. 576460752303423487 * 32 = 18446744073709551584, so a
         // count at the limit still fits in 64 bits.
         ulong byteCount = _Count * 32;
-        // This uses the same split as AllocateTaxMonths: 4096 bytes or more go to ajkg, smaller
+        // This uses the same split as AllocateTaxMonths: 4096 bytes or more go to AllocateLargeBlock, smaller
         // non-zero sizes go to @new, and zero gives null.
-        return (BTaxYear*)((byteCount >= 4096) ? ajkg(byteCount) : ((byteCount != 0L) ? @new(byteCount) : null));
+        return (BTaxYear*)((byteCount >= 4096) ? AllocateLargeBlock(byteCount) : ((byteCount != 0L) ? @new(byteCount) : null));
     }
 
     internal static unsafe TaxMonth* ForwardTaxMonthCopy(TaxMonth* _Arg)

@@ -479,22 +479,22 @@ internal partial class Module1
     internal unsafe static NativeLayouts.fnd* AllocateFndArray(NativeLayouts.fnr* self, ulong _Count)
     {
         // 384307168202282325 is the largest count whose size at 48 bytes per element still fits in
-        // 64 bits; anything above it goes to ajkf before the multiply can wrap.
+        // 64 bits; anything above it goes to ThrowBadArrayNewLength before the multiply can wrap.
         if (_Count > 384307168202282325)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
 
         // The guard above keeps this product from overflowing. For example, a count of 100 gives
         // 4800 bytes, which takes the large-block path below.
         var _Size = (ulong)(_Count * 48);
         void* _Result;
-        // Requests of 4096 bytes or more go through ajkg, while smaller ones use plain new. The
+        // Requests of 4096 bytes or more go through AllocateLargeBlock, while smaller ones use plain new. The
         // matching free has to use the same split, so both paths must stay in step with the delete
         // calls.
         if (_Size >= 4096)
         {
-            _Result = ajkg(_Size);
+            _Result = AllocateLargeBlock(_Size);
         }
         else if (_Size != 0)
         {
@@ -526,16 +526,16 @@ internal partial class Module1
         // inside 64 bits.
         if (_Count > 59124179723428050)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
 
         // A count of 13 gives 4056 bytes and still uses new, while a count of 14 gives 4368 bytes
-        // and goes to ajkg.
+        // and goes to AllocateLargeBlock.
         var _Size = (ulong)(_Count * 312);
         void* _Result;
         if (_Size >= 4096)
         {
-            _Result = ajkg(_Size);
+            _Result = AllocateLargeBlock(_Size);
         }
         else if (_Size != 0)
         {
@@ -560,16 +560,16 @@ internal partial class Module1
         // inside 64 bits.
         if (_Count > 164703072086692425)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
 
         // A count of 36 gives 4032 bytes and uses new, while a count of 37 gives 4144 bytes and
-        // goes to ajkg.
+        // goes to AllocateLargeBlock.
         var _Size = (ulong)(_Count * 112);
         void* _Result;
         if (_Size >= 4096)
         {
-            _Result = ajkg(_Size);
+            _Result = AllocateLargeBlock(_Size);
         }
         else if (_Size != 0)
         {
@@ -605,16 +605,16 @@ internal partial class Module1
         // inside 64 bits. MaxCountFmx and MaxCountFoa return the same limit.
         if (_Count > 329406144173384850)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
 
         // A count of 73 gives 4088 bytes and uses new, while a count of 74 gives 4144 bytes and
-        // goes to ajkg.
+        // goes to AllocateLargeBlock.
         var _Size = (ulong)(_Count * 56);
         void* _Result;
         if (_Size >= 4096)
         {
-            _Result = ajkg(_Size);
+            _Result = AllocateLargeBlock(_Size);
         }
         else if (_Size != 0)
         {
@@ -639,14 +639,14 @@ internal partial class Module1
         // the same value.
         if (_Count > 384307168202282325)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
 
         var _Size = (ulong)(_Count * 48);
         void* _Result;
         if (_Size >= 4096)
         {
-            _Result = ajkg(_Size);
+            _Result = AllocateLargeBlock(_Size);
         }
         else if (_Size != 0)
         {
@@ -673,14 +673,14 @@ internal partial class Module1
     {
         if (_Count > 384307168202282325)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
 
         var _Size = (ulong)(_Count * 48);
         void* _Result;
         if (_Size >= 4096)
         {
-            _Result = ajkg(_Size);
+            _Result = AllocateLargeBlock(_Size);
         }
         else if (_Size != 0)
         {
@@ -1136,7 +1136,7 @@ internal partial class Module1
     {
         if (_Count > 59124179723428050)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         return _Count * 312;
     }
@@ -1153,7 +1153,7 @@ internal partial class Module1
     {
         if (_Count > 164703072086692425)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         return _Count * 112;
     }
@@ -1170,7 +1170,7 @@ internal partial class Module1
     {
         if (_Count > 329406144173384850)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         return _Count * 56;
     }

@@ -45,19 +45,19 @@ internal partial class Module1 {
     internal static unsafe NativeLayouts.NodePointer* AllocateNodes(NativeLayouts.AllocatorBase* allocator, ulong _Count) {
         // 384307168202282325 is the largest count whose byte size at 48 bytes per node still fits
         // in 64 bits (18446744073709551615 / 48, rounded down). A larger count would make the
-        // multiplication below wrap around, so ajkf is called first.
+        // multiplication below wrap around, so ThrowBadArrayNewLength is called first.
         if (_Count > 384307168202282325ul) {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         // Each node takes 48 bytes. For example, 3 nodes need 144 bytes and 86 nodes need 4128
         // bytes.
         ulong size = _Count * 48ul;
         void* block;
-        // Requests of 4096 bytes or more go through ajkg and smaller ones through new. With
+        // Requests of 4096 bytes or more go through AllocateLargeBlock and smaller ones through new. With
         // 48-byte nodes the switch happens at 86 nodes (4128 bytes); 85 nodes (4080 bytes) still
         // use new.
         if (size >= 4096ul) {
-            block = ajkg(size);
+            block = AllocateLargeBlock(size);
         } else if (size != 0ul) {
             block = @new(size);
         } else {
@@ -148,16 +148,16 @@ internal partial class Module1 {
         // 64 bits (18446744073709551615 / 72, rounded down). Checking it before multiplying stops
         // size from wrapping around.
         if (_Count > 256204778801521550ul) {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         // Each tax-rate record takes 72 bytes. For example, 56 records need 4032 bytes and 57
         // records need 4104 bytes.
         ulong size = _Count * 72ul;
         void* block;
-        // At or above 4096 bytes the block comes from ajkg, so 57 or more records take that path
+        // At or above 4096 bytes the block comes from AllocateLargeBlock, so 57 or more records take that path
         // and 56 or fewer use new. A zero count returns null with no allocation.
         if (size >= 4096ul) {
-            block = ajkg(size);
+            block = AllocateLargeBlock(size);
         } else if (size != 0ul) {
             block = @new(size);
         } else {
@@ -265,7 +265,7 @@ internal partial class Module1 {
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool PositiveOrZero(double df) {
-        return IsGreaterOrEqual(df, 0d, 5e-09);
+        return IsGreaterOrEqual(df, 0d, 5e-09) != 0;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool LessThanZero(double df) {

@@ -269,24 +269,24 @@ internal partial class Module1
     }
     internal unsafe static NominalCategoryInfo* AllocateNodeBlock(NativeLayouts.AllocatorRef* self, ulong _Count)
     {
-        // Counts above this limit call ajkf before any multiplication is done; the limit is the
+        // Counts above this limit call ThrowBadArrayNewLength before any multiplication is done; the limit is the
         // same one MaxVectorSize and MaxAllocatorSize report, and changing one without the others
         // breaks the overflow guarantee.
         if (_Count > 230584300921369395u)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         // The count check above guarantees this product fits in 64 bits: 230584300921369395 * 80
         // is just under 2^64, so one more element would wrap the byte count to a small value and
         // under-allocate.
         ulong num = _Count * 80u;
         void* ptr;
-        // Requests of 4096 bytes or more go through ajkg rather than plain new; keep this
+        // Requests of 4096 bytes or more go through AllocateLargeBlock rather than plain new; keep this
         // threshold the same across every Allocate*Block method so blocks from either path are
         // freed consistently.
         if (num >= 4096u)
         {
-            ptr = ajkg(num);
+            ptr = AllocateLargeBlock(num);
         }
         else if (num != 0u)
         {
@@ -426,7 +426,7 @@ internal partial class Module1
     {
         if (_Count > 230584300921369395u)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         // Returns the byte size an 80-byte-element block would need, for example 3 nodes give 240;
         // it shares the count limit with AllocateNodeBlock so both reject the same requests.
@@ -442,17 +442,17 @@ internal partial class Module1
     {
         if (_Count > 95578984837873324u)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         // 95578984837873324 * 193 stays below 2^64, so the size check above is what keeps this
         // multiplication from wrapping.
         ulong num = _Count * 193u;
         void* ptr;
-        // Same 4096-byte split as the other allocators: large blocks via ajkg, small via new, zero
+        // Same 4096-byte split as the other allocators: large blocks via AllocateLargeBlock, small via new, zero
         // bytes gives null.
         if (num >= 4096u)
         {
-            ptr = ajkg(num);
+            ptr = AllocateLargeBlock(num);
         }
         else if (num != 0u)
         {
@@ -468,7 +468,7 @@ internal partial class Module1
     {
         if (_Count > 249280325320399346u)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         // 249280325320399346 * 74 stays below 2^64; the element size here must match
         // MaxTypeBucketCount or the guard no longer covers overflow.
@@ -476,7 +476,7 @@ internal partial class Module1
         void* ptr;
         if (num >= 4096u)
         {
-            ptr = ajkg(num);
+            ptr = AllocateLargeBlock(num);
         }
         else if (num != 0u)
         {
@@ -536,17 +536,17 @@ internal partial class Module1
     {
         if (_Count > 95578984837873324u)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         // Byte size for category buckets at 193 bytes each, for example 2 buckets give 386; counts
-        // beyond the limit go to ajkf instead of wrapping.
+        // beyond the limit go to ThrowBadArrayNewLength instead of wrapping.
         return _Count * 193u;
     }
     internal static ulong TypeBucketBytes(ulong _Count)
     {
         if (_Count > 249280325320399346u)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         // Byte size for type buckets at 74 bytes each, for example 10 buckets give 740.
         return _Count * 74u;
@@ -818,7 +818,7 @@ internal partial class Module1
     {
         if (_Count > 329406144173384850u)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         // 329406144173384850 * 56 stays below 2^64; the 56 matches the size passed to delete in
         // DeleteCompanyInfo2.
@@ -826,7 +826,7 @@ internal partial class Module1
         void* ptr;
         if (num >= 4096u)
         {
-            ptr = ajkg(num);
+            ptr = AllocateLargeBlock(num);
         }
         else if (num != 0u)
         {
@@ -842,7 +842,7 @@ internal partial class Module1
     {
         if (_Count > 461168601842738790u)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         // 461168601842738790 * 40 stays below 2^64; the 40 matches the size passed to delete in
         // DeleteCompanyFileEntry.
@@ -850,7 +850,7 @@ internal partial class Module1
         void* ptr;
         if (num >= 4096u)
         {
-            ptr = ajkg(num);
+            ptr = AllocateLargeBlock(num);
         }
         else if (num != 0u)
         {

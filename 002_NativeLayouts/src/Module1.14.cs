@@ -14,24 +14,24 @@ internal partial class Module1
 
 	/// <summary>
 	/// Allocates room for count elements of 16 bytes each. Counts above 1152921504606846975 (2^60 -
-	/// 1) go to ajkf first, so count * 16 cannot wrap past 64 bits. For example, 300 elements need
-	/// 4800 bytes and take the ajkg path.
+	/// 1) go to ThrowBadArrayNewLength first, so count * 16 cannot wrap past 64 bits. For example, 300 elements need
+	/// 4800 bytes and take the AllocateLargeBlock path.
 	/// </summary>
 	internal unsafe static NativeLayouts.ekd* AllocateElements(NativeLayouts.ekx* allocator, ulong count)
 	{
 		if (count > 1152921504606846975uL)
 		{
-			ajkf();
+			ThrowBadArrayNewLength();
 		}
 		// Below the limit checked above this product always fits in a ulong.
 		ulong num = count * 16;
 		void* result;
-		// Requests of 4096 bytes or more go through ajkg, smaller non-zero requests through @new,
+		// Requests of 4096 bytes or more go through AllocateLargeBlock, smaller non-zero requests through @new,
 		// and a zero count gives null. Memory from either path must be released through the
 		// matching route.
 		if (num >= 4096)
 		{
-			result = ajkg(num);
+			result = AllocateLargeBlock(num);
 		}
 		else if (num != 0)
 		{
@@ -674,20 +674,20 @@ internal partial class Module1
 
 	/// <summary>
 	/// Allocates nodes of 48 bytes each. 384307168202282325 is floor((2^64 - 1) / 48), so larger
-	/// counts go to ajkf before count * 48 could wrap. For example, 100 nodes need 4800 bytes and
-	/// take the ajkg path.
+	/// counts go to ThrowBadArrayNewLength before count * 48 could wrap. For example, 100 nodes need 4800 bytes and
+	/// take the AllocateLargeBlock path.
 	/// </summary>
 	internal unsafe static NativeLayouts.grd* AllocateGrdNodes(NativeLayouts.grh* allocator, ulong count)
 	{
 		if (count > 384307168202282325uL)
 		{
-			ajkf();
+			ThrowBadArrayNewLength();
 		}
 		ulong num = count * 48;
 		void* result;
 		if (num >= 4096)
 		{
-			result = ajkg(num);
+			result = AllocateLargeBlock(num);
 		}
 		else if (num != 0)
 		{

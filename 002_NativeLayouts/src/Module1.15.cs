@@ -44,7 +44,7 @@ internal partial class Module1
 
     /// <summary>
     /// Element size is 16 bytes, so the limit 1152921504606846975 is ulong.MaxValue / 16. Any count
-    /// above it would wrap the size multiplication below, so ajkf is called before the multiply.
+    /// above it would wrap the size multiplication below, so ThrowBadArrayNewLength is called before the multiply.
     /// </summary>
     internal static unsafe ko* AllocateKoBuffer(alv* allocator, ulong _Count)
     {
@@ -52,17 +52,17 @@ internal partial class Module1
         // of 18446744073709551600 still fits in a ulong.
         if ((_Count) > (1152921504606846975UL))
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
 
         ulong _Size = (_Count) * (16UL);
         void* _Result;
-        // Requests of 4096 bytes or more go through ajkg. Smaller non-zero requests use @new. For
-        // example, 256 elements need 4096 bytes and take the ajkg path, while 255 elements need
+        // Requests of 4096 bytes or more go through AllocateLargeBlock. Smaller non-zero requests use @new. For
+        // example, 256 elements need 4096 bytes and take the AllocateLargeBlock path, while 255 elements need
         // 4080 bytes and use @new.
         if ((_Size) >= (4096UL))
         {
-            _Result = ajkg((_Size));
+            _Result = AllocateLargeBlock((_Size));
         }
         else if ((_Size) != (0UL))
         {
@@ -141,14 +141,14 @@ internal partial class Module1
         // The bound matches GetDkvMaxSize, so count * 40 cannot overflow once the check passes.
         if ((_Count) > (461168601842738790UL))
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
 
         ulong _Size = (_Count) * (40UL);
         void* _Result;
         if ((_Size) >= (4096UL))
         {
-            _Result = ajkg((_Size));
+            _Result = AllocateLargeBlock((_Size));
         }
         else if ((_Size) != (0UL))
         {
@@ -640,14 +640,14 @@ internal partial class Module1
     {
         if ((_Count) > (54901024028897475UL))
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
 
         ulong _Size = (_Count) * (336UL);
         void* _Result;
         if ((_Size) >= (4096UL))
         {
-            _Result = ajkg((_Size));
+            _Result = AllocateLargeBlock((_Size));
         }
         else if ((_Size) != (0UL))
         {
@@ -734,7 +734,7 @@ internal partial class Module1
     {
         if ((_Count) > (54901024028897475UL))
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
 
         return (_Count * (336UL));
@@ -748,14 +748,14 @@ internal partial class Module1
     {
         if ((_Count) > (130827972153968451UL))
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
 
         ulong _Size = (_Count) * (141UL);
         void* _Result;
         if ((_Size) >= (4096UL))
         {
-            _Result = ajkg((_Size));
+            _Result = AllocateLargeBlock((_Size));
         }
         else if ((_Size) != (0UL))
         {
@@ -796,7 +796,7 @@ internal partial class Module1
     {
         if ((_Count) > (130827972153968451UL))
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
 
         return (_Count * (141UL));
@@ -1190,14 +1190,14 @@ internal partial class Module1
     {
         if ((_Count) > (4611686018427387903UL))
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
 
         ulong _Size = (_Count) * (4UL);
         void* _Result;
         if ((_Size) >= (4096UL))
         {
-            _Result = ajkg((_Size));
+            _Result = AllocateLargeBlock((_Size));
         }
         else if ((_Size) != (0UL))
         {

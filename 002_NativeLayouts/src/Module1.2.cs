@@ -48,7 +48,7 @@ internal partial class Module1
         // below from wrapping.
         if (_Count > 192153584101141162uL)
         {
-            ThrowBadArrayLength();
+            ThrowBadArrayNewLength();
         }
 
         ulong _Bytes = _Count * 96uL;
@@ -206,7 +206,7 @@ internal partial class Module1
         // below cannot wrap.
         if (_Count > 192153584101141162uL)
         {
-            ThrowBadArrayLength();
+            ThrowBadArrayNewLength();
         }
 
         return _Count * 96uL;
@@ -262,7 +262,7 @@ internal partial class Module1
         // The limit is ulong.MaxValue / 16 for 16-byte pair nodes.
         if (_Count > 1152921504606846975uL)
         {
-            ThrowBadArrayLength();
+            ThrowBadArrayNewLength();
         }
 
         ulong _Bytes = _Count * 16uL;
@@ -431,25 +431,6 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static int HandleToLong(void* h)
-    {
-        // The handle is truncated to 32 bits. Only handle values that fit in an int round-trip.
-        return (int)(nint)h;
-    }
-
-    /// <summary>
-    /// This placement delete matches PlacementNew and has nothing to free.
-    /// </summary>
-    internal unsafe static void delete(void* A_0, void* A_1, PlacementScopeA.__clr_placement_new_t A_2)
-    {
-    }
-
-    internal unsafe static void* PlacementNew(ulong __unnamed000, void* _Where, PlacementScopeA.__clr_placement_new_t __unnamed002)
-    {
-        // Placement new only returns _Where. It neither allocates nor constructs.
-        return _Where;
-    }
-
     internal unsafe static SageInvoiceIntegrationClientWrapper.Interfaces.IAccessTokenProvider* SelectFirstAccessTokenProvider(SageInvoiceIntegrationClientWrapper.Interfaces.IAccessTokenProvider* arg_0, SageInvoiceIntegrationClientWrapper.Interfaces.IAccessTokenProvider* A_0)
     {
         return arg_0;
@@ -582,15 +563,6 @@ internal partial class Module1
         AuthServiceJWTProviderConstructor(_Obj, _Bus_context, _File_name);
     }
 
-    internal unsafe static void delete(void* A_0, void* A_1, PlacementScopeB.__clr_placement_new_t A_2)
-    {
-    }
-
-    internal unsafe static void* PlacementNew(ulong __unnamed000, void* _Where, PlacementScopeB.__clr_placement_new_t __unnamed002)
-    {
-        return _Where;
-    }
-
     [return: MarshalAs(UnmanagedType.U1)]
     internal unsafe static bool HasExceptionPointer(NativeLayouts.ExceptionPointer* _Left)
     {
@@ -682,15 +654,6 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static void delete(void* A_0, void* A_1, PlacementScopeC.__clr_placement_new_t A_2)
-    {
-    }
-
-    internal unsafe static void* PlacementNew(ulong __unnamed000, void* _Where, PlacementScopeC.__clr_placement_new_t __unnamed002)
-    {
-        return _Where;
-    }
-
     internal unsafe static void DestroyBksValue(ResourceEntry* _Insert_node)
     {
         DestroyResourceEntry(((ResourceEntryCore*)_Insert_node));
@@ -707,15 +670,6 @@ internal partial class Module1
     {
         AssignResourceEntry(((ResourceEntryCore*)_Myself), ((ResourceEntryCore*)arg_1));
         return _Myself;
-    }
-
-    internal unsafe static void delete(void* A_0, void* A_1, PlacementScopeD.__clr_placement_new_t A_2)
-    {
-    }
-
-    internal unsafe static void* PlacementNew(ulong __unnamed000, void* _Where, PlacementScopeD.__clr_placement_new_t __unnamed002)
-    {
-        return _Where;
     }
 
     internal unsafe static void* DeleteBAboutInfo(BAboutInfo* _Ptr, uint _Flags)
@@ -1137,15 +1091,6 @@ internal partial class Module1
         // The header is found 24 bytes before the buffer pointer. This only holds while the object
         // points at a buffer made by the string manager.
         return (ATL.CStringData*)(*(long*)_Myself - 24L);
-    }
-
-    internal unsafe static int SafeStringLength(sbyte* psz, ulong sizeInXChar)
-    {
-        // A null string counts as length 0. strnlen stops at sizeInXChar, so an unterminated
-        // buffer is not read past that bound.
-        if (psz == null)
-            return 0;
-        return (int)strnlen(psz, sizeInXChar);
     }
 
     internal unsafe static sbyte* PrepareStringBuffer(ATL.SimpleString* _Myself, int nMinBufferLength)

@@ -117,11 +117,6 @@ internal partial class Module1 {
         *ptResult = tLeft + tRight;
         return 0;
     }
-    internal static int AlignUp(int n, uint nAlign) {
-        // nAlign must be a power of two for the mask to work. For example, n = 13 with nAlign = 8
-        // gives (13 + 7) & ~7 = 16, and an already aligned 16 stays 16.
-        return n + (int)nAlign - 1 & ~((int)nAlign - 1);
-    }
     internal static unsafe int AddUIntChecked(uint* ptResult, uint tLeft, uint tRight) {
         // Same headroom check as AddUnsignedChecked, applied to 32-bit values. On failure
         // *ptResult is not written.
@@ -253,14 +248,14 @@ internal partial class Module1 {
     internal static unsafe NativeLayouts.cqm* AllocateEntries(NativeLayouts.cif* allocator, ulong _Count) {
         // The limit is ulong.MaxValue / 48 rounded down, so _Count * 48 below cannot overflow.
         if (_Count > 384307168202282325ul) {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
-        // For example, 100 entries are 4800 bytes and take the ajkg path, while 85 entries are
+        // For example, 100 entries are 4800 bytes and take the AllocateLargeBlock path, while 85 entries are
         // 4080 bytes and go through @new.
         ulong bytes = _Count * 48ul;
         void* memory;
         if (bytes >= 4096ul) {
-            memory = ajkg(bytes);
+            memory = AllocateLargeBlock(bytes);
         } else if (bytes != 0ul) {
             memory = @new(bytes);
         } else {
@@ -272,18 +267,18 @@ internal partial class Module1 {
     }
     internal static unsafe AboutInfoLine* AllocateInfoLineArray(NativeLayouts.cqd* allocator, ulong _Count) {
         // The limit is ulong.MaxValue / 96 rounded down, so the multiplication below cannot wrap;
-        // larger counts go to ajkf instead.
+        // larger counts go to ThrowBadArrayNewLength instead.
         if (_Count > 192153584101141162ul) {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         // For example, 10 lines need 960 bytes and go through @new, while 43 lines need 4128 bytes
         // and reach the large-block path.
         ulong bytes = _Count * 96ul;
         void* memory;
-        // Requests of 4096 bytes or more take the ajkg path. Blocks released later must go back
+        // Requests of 4096 bytes or more take the AllocateLargeBlock path. Blocks released later must go back
         // through the matching path for their size.
         if (bytes >= 4096ul) {
-            memory = ajkg(bytes);
+            memory = AllocateLargeBlock(bytes);
         } else if (bytes != 0ul) {
             memory = @new(bytes);
         } else {
@@ -333,7 +328,7 @@ internal partial class Module1 {
         // Uses the same ulong.MaxValue / 48 limit as AllocateEntries, so the byte count returned
         // here matches what that method would request.
         if (_Count > 384307168202282325ul) {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         return _Count * 48ul;
     }
@@ -429,17 +424,6 @@ internal partial class Module1 {
         // memmove is used, so overlapping source and destination ranges are copied correctly.
         memmove(_Destination, _Source, _SourceSize);
         return 0;
-    }
-    internal static int HRESULT_FROM_WIN32(uint x) {
-        uint result;
-        // Zero and values that are negative as int are returned unchanged. Positive codes keep
-        // only their low 16 bits, which are then ORed with the fixed upper bits.
-        if ((int)x <= 0) {
-            result = x;
-        } else {
-            result = x & 65535u | 2147942400u;
-        }
-        return (int)result;
     }
     internal static unsafe void delete(void* pointer, void* where, ae.__clr_placement_new_t tag) {
     }

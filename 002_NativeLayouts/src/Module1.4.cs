@@ -483,7 +483,7 @@ internal partial class Module1
 		// bits. The largest accepted count needs 2^64-8 bytes.
 		if (_Count > 2305843009213693951UL)
 		{
-			ThrowBadArrayLength();
+			ThrowBadArrayNewLength();
 		}
 		ulong byteCount = unchecked(_Count * 8UL);
 		Item* result;
@@ -507,7 +507,7 @@ internal partial class Module1
 	{
 		if (_Count > 2305843009213693951UL)
 		{
-			ThrowBadArrayLength();
+			ThrowBadArrayNewLength();
 		}
 		ulong byteCount = unchecked(_Count * 8UL);
 		Value* result;
@@ -528,7 +528,7 @@ internal partial class Module1
 	{
 		if (_Count > 2305843009213693951UL)
 		{
-			ThrowBadArrayLength();
+			ThrowBadArrayNewLength();
 		}
 		return _Count * 8UL;
 	}
@@ -593,14 +593,6 @@ internal partial class Module1
 	internal unsafe static IPersistenceProvider* GetPersistenceProviderFromDgx(ProviderPointerAlt* holder)
 	{
 		return (IPersistenceProvider*)(*(long*)holder);
-	}
-
-	/// <summary>
-	/// Calls the ANSI variant, so text and caption must be single-byte strings.
-	/// </summary>
-	internal unsafe static int MessageBox(HWND__* hWnd, sbyte* lpText, sbyte* lpCaption, uint uType)
-	{
-		return MessageBoxA(hWnd, lpText, lpCaption, uType);
 	}
 
 	internal unsafe static void delete(void* ptr, void* place, PlacementScopeC.__clr_placement_new_t tag)
@@ -721,7 +713,7 @@ internal partial class Module1
 	{
 		if (_Count > 2305843009213693951UL)
 		{
-			ThrowBadArrayLength();
+			ThrowBadArrayNewLength();
 		}
 		ulong byteCount = unchecked(_Count * 8UL);
 		CSGString* result;
@@ -1011,7 +1003,7 @@ internal partial class Module1
 	{
 		if (_Count > 1152921504606846975UL)
 		{
-			ThrowBadArrayLength();
+			ThrowBadArrayNewLength();
 		}
 		ulong byteCount = unchecked(_Count * 16UL);
 		CInvoiceTaxPair* result;
@@ -1237,7 +1229,7 @@ internal partial class Module1
 	{
 		if (_Count > 256204778801521550UL)
 		{
-			ThrowBadArrayLength();
+			ThrowBadArrayNewLength();
 		}
 		ulong byteCount = unchecked(_Count * 72UL);
 		CoaStructureNode* result;

@@ -73,7 +73,7 @@ internal partial class Module1
         // rejected before any size is computed.
         if (_Count > 136642548694144826ul)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
 
         // Each instance takes 135 bytes, so the count check above keeps this product inside 64
@@ -84,7 +84,7 @@ internal partial class Module1
         // so a buffer must later be freed by the routine that matches the path chosen here.
         if (byteCount >= 4096ul)
         {
-            memory = ajkg(byteCount);
+            memory = AllocateLargeBlock(byteCount);
         }
         else if (byteCount != 0ul)
         {
@@ -138,7 +138,7 @@ internal partial class Module1
         // always matches what that method would request; 3 instances give 405 bytes.
         if (_Count > 136642548694144826ul)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
 
         return _Count * (ulong)135;
@@ -639,7 +639,7 @@ internal partial class Module1
         // limit GetEhkMaxSize reports.
         if (_Count > 1152921504606846975ul)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
 
         // Each ehh node takes 16 bytes, which is the same stride AdvanceIterator and AdvanceEhj
@@ -650,7 +650,7 @@ internal partial class Module1
         // AllocateProductInstances.
         if (byteCount >= 4096ul)
         {
-            memory = ajkg(byteCount);
+            memory = AllocateLargeBlock(byteCount);
         }
         else if (byteCount != 0ul)
         {

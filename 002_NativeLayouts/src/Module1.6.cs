@@ -633,21 +633,21 @@ internal partial class Module1
 
 	/// <summary>
 	/// Rejects counts above 1152921504606846975, the largest whose 16-byte size fits in 64 bits, so
-	/// the multiply below cannot wrap; ajkf is reached instead of allocating a short block.
+	/// the multiply below cannot wrap; ThrowBadArrayNewLength is reached instead of allocating a short block.
 	/// </summary>
 	internal static unsafe NativeLayouts.ejv* AllocateEkwElements(NativeLayouts.ekw* allocator, ulong _Count)
 	{
 		if (_Count > 1152921504606846975ul)
 		{
-			ajkf();
+			ThrowBadArrayNewLength();
 		}
 		ulong byteCount = _Count * 16ul;
 		void* block = null;
-		// Requests of 4096 bytes or more go through ajkg rather than plain new, so memory from one
+		// Requests of 4096 bytes or more go through AllocateLargeBlock rather than plain new, so memory from one
 		// route must be released by the matching route.
 		if (byteCount >= 4096ul)
 		{
-			block = ajkg(byteCount);
+			block = AllocateLargeBlock(byteCount);
 		}
 		else if (byteCount != 0ul)
 		{
@@ -666,15 +666,15 @@ internal partial class Module1
 		// multiply below cannot wrap.
 		if (_Count > 21549934665548541ul)
 		{
-			ajkf();
+			ThrowBadArrayNewLength();
 		}
 		ulong byteCount = _Count * 856ul;
 		void* block = null;
 		// The 4096-byte split is the same as in AllocateEkwElements; blocks at or above it come
-		// from ajkg.
+		// from AllocateLargeBlock.
 		if (byteCount >= 4096ul)
 		{
-			block = ajkg(byteCount);
+			block = AllocateLargeBlock(byteCount);
 		}
 		else if (byteCount != 0ul)
 		{
@@ -692,13 +692,13 @@ internal partial class Module1
 		// 576460752303423487 is the largest count whose 32-byte total fits in 64 bits.
 		if (_Count > 576460752303423487ul)
 		{
-			ajkf();
+			ThrowBadArrayNewLength();
 		}
 		ulong byteCount = _Count * 32ul;
 		void* block = null;
 		if (byteCount >= 4096ul)
 		{
-			block = ajkg(byteCount);
+			block = AllocateLargeBlock(byteCount);
 		}
 		else if (byteCount != 0ul)
 		{
@@ -730,7 +730,7 @@ internal partial class Module1
 	{
 		if (_Count > 21549934665548541ul)
 		{
-			ajkf();
+			ThrowBadArrayNewLength();
 		}
 		return _Count * 856ul;
 	}
@@ -743,7 +743,7 @@ internal partial class Module1
 	{
 		if (_Count > 576460752303423487ul)
 		{
-			ajkf();
+			ThrowBadArrayNewLength();
 		}
 		return _Count * 32ul;
 	}

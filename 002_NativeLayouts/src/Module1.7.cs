@@ -307,15 +307,15 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe NativeLayouts.BlockPointer* AllocateBlockSlots(NativeLayouts.BlockAllocator* self, ulong _Count)
     {
-        // Above the cap, ajkf is called and no size is computed from the wrapped product.
+        // Above the cap, ThrowBadArrayNewLength is called and no size is computed from the wrapped product.
         if (_Count > 576460752303423487uL)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         ulong byteCount = _Count * 32uL;
         // Requests under 4096 bytes go to new, and a zero count yields null; requests of 4096
-        // bytes or more go to ajkg. Example: 3 slots give 96 bytes through new.
-        void* block = ((byteCount < 4096uL) ? ((byteCount != 0) ? @new(byteCount) : null) : ajkg(byteCount));
+        // bytes or more go to AllocateLargeBlock. Example: 3 slots give 96 bytes through new.
+        void* block = ((byteCount < 4096uL) ? ((byteCount != 0) ? @new(byteCount) : null) : AllocateLargeBlock(byteCount));
         return (NativeLayouts.BlockPointer*)block;
     }
 
@@ -539,12 +539,12 @@ internal unsafe partial class Module1
     {
         if (_Count > 1152921504606846975uL)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         ulong byteCount = _Count * 16uL;
-        // Sizes under 4096 bytes use new, zero yields null and larger sizes use ajkg. Example: 256
-        // nodes give exactly 4096 bytes and so take the ajkg path.
-        void* buffer = ((byteCount < 4096uL) ? ((byteCount != 0) ? @new(byteCount) : null) : ajkg(byteCount));
+        // Sizes under 4096 bytes use new, zero yields null and larger sizes use AllocateLargeBlock. Example: 256
+        // nodes give exactly 4096 bytes and so take the AllocateLargeBlock path.
+        void* buffer = ((byteCount < 4096uL) ? ((byteCount != 0) ? @new(byteCount) : null) : AllocateLargeBlock(byteCount));
         return (NativeLayouts.GroupNodePointer*)buffer;
     }
 
@@ -730,11 +730,11 @@ internal unsafe partial class Module1
     {
         if (_Count > 1152921504606846975uL)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         ulong byteCount = _Count * 16uL;
         // A zero count returns null rather than allocating, so callers must accept a null buffer.
-        void* buffer = ((byteCount < 4096uL) ? ((byteCount != 0) ? @new(byteCount) : null) : ajkg(byteCount));
+        void* buffer = ((byteCount < 4096uL) ? ((byteCount != 0) ? @new(byteCount) : null) : AllocateLargeBlock(byteCount));
         return (NativeLayouts.ElementPointer*)buffer;
     }
 

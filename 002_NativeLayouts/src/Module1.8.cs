@@ -309,19 +309,19 @@ internal unsafe partial class Module1
 	{
 		// 384307168202282325 is the largest count whose size in 48-byte elements still fits in 64
 		// bits (18446744073709551615 / 48, rounded down), so the multiplication below cannot wrap.
-		// Larger counts go to ajkf instead of allocating.
+		// Larger counts go to ThrowBadArrayNewLength instead of allocating.
 		if (_Count > 384307168202282325L)
 		{
-			ajkf();
+			ThrowBadArrayNewLength();
 		}
 		ulong num = _Count * 48;
 		FcnNode* result;
-		// Requests of 4096 bytes or more go through ajkg and smaller ones through @new. A count of
+		// Requests of 4096 bytes or more go through AllocateLargeBlock and smaller ones through @new. A count of
 		// zero allocates nothing and returns null, so callers must accept a null array for an
 		// empty list.
 		if (num >= 4096uL)
 		{
-			result = (FcnNode*)ajkg(num);
+			result = (FcnNode*)AllocateLargeBlock(num);
 		}
 		else if (num != 0L)
 		{
@@ -356,13 +356,13 @@ internal unsafe partial class Module1
 		// 72-byte ListEntry elements whose byte size fits in 64 bits.
 		if (_Count > 256204778801521550L)
 		{
-			ajkf();
+			ThrowBadArrayNewLength();
 		}
 		ulong num = _Count * 72;
 		ListEntry* result;
 		if (num >= 4096uL)
 		{
-			result = (ListEntry*)ajkg(num);
+			result = (ListEntry*)AllocateLargeBlock(num);
 		}
 		else if (num != 0L)
 		{
@@ -709,16 +709,16 @@ internal unsafe partial class Module1
 	{
 		// 128102389400760775 is 18446744073709551615 / 144 rounded down, so _Count * 144 cannot
 		// overflow. Example: 10 transactions need 1440 bytes and go through @new; 30 need 4320
-		// bytes and go through ajkg.
+		// bytes and go through AllocateLargeBlock.
 		if (_Count > 128102389400760775L)
 		{
-			ajkf();
+			ThrowBadArrayNewLength();
 		}
 		ulong num = _Count * 144;
 		RTDTransaction* result;
 		if (num >= 4096uL)
 		{
-			result = (RTDTransaction*)ajkg(num);
+			result = (RTDTransaction*)AllocateLargeBlock(num);
 		}
 		else if (num != 0L)
 		{
@@ -988,7 +988,7 @@ internal unsafe partial class Module1
 	{
 		if (_Count > 128102389400760775L)
 		{
-			ajkf();
+			ThrowBadArrayNewLength();
 		}
 		return _Count * 144;
 	}
@@ -1028,13 +1028,13 @@ internal unsafe partial class Module1
 		// 8-byte slots whose byte size fits in 64 bits.
 		if (_Count > 2305843009213693951L)
 		{
-			ajkf();
+			ThrowBadArrayNewLength();
 		}
 		ulong num = _Count * 8;
 		FavValue* result;
 		if (num >= 4096uL)
 		{
-			result = (FavValue*)ajkg(num);
+			result = (FavValue*)AllocateLargeBlock(num);
 		}
 		else if (num != 0L)
 		{

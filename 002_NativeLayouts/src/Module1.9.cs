@@ -178,18 +178,18 @@ internal partial class Module1
     internal static unsafe double* AllocateElements(NativeLayouts.ffs* self, ulong _Count)
     {
         // 2305843009213693951 is the largest count whose size, count times 8, still fits in 64
-        // bits. A larger count would wrap in the multiplication below, so ajkf is called before
+        // bits. A larger count would wrap in the multiplication below, so ThrowBadArrayNewLength is called before
         // any size is computed.
         if (_Count > 2305843009213693951L)
-            ajkf();
+            ThrowBadArrayNewLength();
         // Each element takes 8 bytes; a count of 10 asks for 80 bytes.
         ulong byteCount = _Count * 8L;
         void* memory;
-        // Requests of 4096 bytes or more go through ajkg and smaller ones through @new. A count of
+        // Requests of 4096 bytes or more go through AllocateLargeBlock and smaller ones through @new. A count of
         // zero allocates nothing and yields null, so callers must accept a null buffer for an
         // empty range.
         if (byteCount >= 4096L)
-            memory = ajkg(byteCount);
+            memory = AllocateLargeBlock(byteCount);
         else if (byteCount != 0L)
             memory = @new(byteCount);
         else
@@ -566,11 +566,11 @@ internal partial class Module1
     {
         // Same limit and split as AllocateElements, because node slots are also 8 bytes.
         if (_Count > 2305843009213693951L)
-            ajkf();
+            ThrowBadArrayNewLength();
         ulong byteCount = _Count * 8L;
         void* memory;
         if (byteCount >= 4096L)
-            memory = ajkg(byteCount);
+            memory = AllocateLargeBlock(byteCount);
         else if (byteCount != 0L)
             memory = @new(byteCount);
         else
@@ -798,13 +798,13 @@ internal partial class Module1
         // Elements here take 4 bytes, so the limit is 4611686018427387903, the largest count whose
         // size, count times 4, fits in 64 bits.
         if (_Count > 4611686018427387903L)
-            ajkf();
+            ThrowBadArrayNewLength();
         ulong byteCount = _Count * 4UL;
         void* memory;
-        // Same split as AllocateElements: 4096 bytes or more through ajkg, smaller through @new,
+        // Same split as AllocateElements: 4096 bytes or more through AllocateLargeBlock, smaller through @new,
         // and zero gives null.
         if (byteCount >= 4096UL)
-            memory = ajkg(byteCount);
+            memory = AllocateLargeBlock(byteCount);
         else if (byteCount != 0UL)
             memory = @new(byteCount);
         else
@@ -1243,11 +1243,11 @@ internal partial class Module1
     {
         // Same limit and allocation split as the other 8-byte allocators; a zero count gives null.
         if (_Count > 2305843009213693951L)
-            ajkf();
+            ThrowBadArrayNewLength();
         ulong byteCount = _Count * 8L;
         void* memory;
         if (byteCount >= 4096L)
-            memory = ajkg(byteCount);
+            memory = AllocateLargeBlock(byteCount);
         else if (byteCount != 0L)
             memory = @new(byteCount);
         else

@@ -39,20 +39,20 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Reads the shared field hpg, which holds the current update mode and is written only by
+	/// Reads the shared field CurrentUpdateMode, which holds the current update mode and is written only by
 	/// SetUpdateMode in this class.
 	/// </summary>
 	internal static AutoUpdateMode GetUpdateMode()
 	{
-		return hpg;
+		return CurrentUpdateMode;
 	}
 
 	/// <summary>
-	/// Writes hpg without any locking, so concurrent callers see whichever value was written last.
+	/// Writes CurrentUpdateMode without any locking, so concurrent callers see whichever value was written last.
 	/// </summary>
 	internal static void SetUpdateMode(AutoUpdateMode updateMode)
 	{
-		hpg = updateMode;
+		CurrentUpdateMode = updateMode;
 	}
 
 	/// <summary>

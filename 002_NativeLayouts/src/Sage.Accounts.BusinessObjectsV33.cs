@@ -296,7 +296,7 @@ internal partial class Module1
     {
         if (_Count > 461168601842738790uL)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         // The guard above keeps this product within 64 bits: 461168601842738790 × 40 (0x28) is
         // just under 2^64, so any larger count would wrap to a small byte size.
@@ -306,7 +306,7 @@ internal partial class Module1
         // ones. Blocks of each size must be released through the matching path.
         if (bytes >= 0x1000L)
         {
-            memory = ajkg(bytes);
+            memory = AllocateLargeBlock(bytes);
         }
         else if (bytes != 0uL)
         {
@@ -604,7 +604,7 @@ internal partial class Module1
     {
         if (_Count > 177372539170284150uL)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         // 177372539170284150 × 104 stays just under 2^64. The count check above is what stops this
         // multiplication from overflowing.
@@ -614,7 +614,7 @@ internal partial class Module1
         // for example, 40 transactions need 4160 bytes and take that path.
         if (bytes >= 0x1000L)
         {
-            memory = ajkg(bytes);
+            memory = AllocateLargeBlock(bytes);
         }
         else if (bytes != 0uL)
         {
@@ -646,7 +646,7 @@ internal partial class Module1
     {
         if (_Count > 177372539170284150uL)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         return _Count * 104uL;
     }
@@ -972,7 +972,7 @@ internal partial class Module1
     {
         if (_Count > 384307168202282325uL)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         // Map nodes are 48 bytes (0x30). 384307168202282325 is the largest count whose byte total
         // still fits in 64 bits.
@@ -982,7 +982,7 @@ internal partial class Module1
         // 86 or more nodes goes there.
         if (bytes >= 0x1000L)
         {
-            memory = ajkg(bytes);
+            memory = AllocateLargeBlock(bytes);
         }
         else if (bytes != 0uL)
         {
@@ -1352,7 +1352,7 @@ internal partial class Module1
     {
         if (_Count > 384307168202282325uL)
         {
-            ajkf();
+            ThrowBadArrayNewLength();
         }
         // Deferral info records are 48 bytes. The count limit above keeps this product from
         // wrapping.
@@ -1362,7 +1362,7 @@ internal partial class Module1
         // @new.
         if (bytes >= 0x1000L)
         {
-            memory = ajkg(bytes);
+            memory = AllocateLargeBlock(bytes);
         }
         else if (bytes != 0uL)
         {

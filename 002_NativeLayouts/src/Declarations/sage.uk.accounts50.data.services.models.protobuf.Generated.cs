@@ -1,0 +1,12 @@
+// Native types that this part uses and no other file declares: opaque structs, and enums where the code needs members.
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace sage.uk.accounts50.data.services.models.protobuf;
+
+[NativeCppClass] internal struct ClearMigrationSuitabilityCheckResponse { }
+[NativeCppClass] internal struct CompanyFileEntry { }
+[NativeCppClass] internal struct CompanyInfo { }
+[NativeCppClass] internal struct DeletePaymentRemindersEmailSettingsResponse { }
+[NativeCppClass] internal struct GetMigrationSuitabilityCheckResultResponse { }
+[NativeCppClass] internal struct ScheduleMigrationSuitabilityCheckResponse { }
