@@ -760,12 +760,6 @@ internal unsafe partial class Module1
         return result;
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool __std_is_file_not_found(__std_win_error _Error)
-    {
-        return (_Error == __std_win_error._File_not_found || _Error == __std_win_error._Path_not_found || _Error == __std_win_error._Error_bad_netpath || _Error == __std_win_error._Invalid_name);
-    }
-
     internal static __std_fs_file_attr BitwiseAndFileAttr(__std_fs_file_attr _Left, __std_fs_file_attr _Right)
     {
         return _Left & _Right;
@@ -848,11 +842,6 @@ internal unsafe partial class Module1
     internal static unsafe uint GetTempFileName(sbyte* lpPathName, sbyte* lpPrefixString, uint uUnique, sbyte* lpTempFileName)
     {
         return GetTempFileNameA(lpPathName, lpPrefixString, uUnique, lpTempFileName);
-    }
-
-    internal static unsafe int CreateDirectory(sbyte* lpPathName, _SECURITY_ATTRIBUTES* lpSecurityAttributes)
-    {
-        return CreateDirectoryA(lpPathName, lpSecurityAttributes);
     }
 
     #endregion

@@ -614,11 +614,6 @@ internal partial class Module1
 		return (yj*)((long)(position * 32) + *(long*)vector);
 	}
 
-	internal static unsafe int MessageBox(HWND__* hWnd, sbyte* lpText, sbyte* lpCaption, uint uType)
-	{
-		return MessageBoxA(hWnd, lpText, lpCaption, uType);
-	}
-
 	internal static unsafe void delete(void* pointer, void* place, ru.__clr_placement_new_t tag)
 	{
 	}
@@ -1265,15 +1260,6 @@ internal partial class Module1
 		evvi((fgk*)value);
 	}
 
-	internal static unsafe void delete(void* pointer, void* place, bi.__clr_placement_new_t tag)
-	{
-	}
-
-	internal static unsafe void* PlacementNew(ulong size, void* place, bi.__clr_placement_new_t tag)
-	{
-		return place;
-	}
-
 	internal static unsafe void* DestroyInvitemBase(CBInvitemBase* item, uint flags)
 	{
 		dsad(item);
@@ -1308,12 +1294,6 @@ internal partial class Module1
 			return foreignValue;
 		}
 		return foreignValue / exchangeRate;
-	}
-
-	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool GreaterThanZero(double df)
-	{
-		return Module1.IsGreater(df, 0.0);
 	}
 
 	internal static unsafe CBInvitemBase* AssignInvitemBase(CBInvitemBase* target, CBInvitemBase* source)

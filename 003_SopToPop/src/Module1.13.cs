@@ -798,15 +798,6 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void delete(void* pointer, void* where, cb.__clr_placement_new_t tag)
-	{
-	}
-
-	internal unsafe static void* PlacementNew(ulong size, void* _Where, cb.__clr_placement_new_t tag)
-	{
-		return _Where;
-	}
-
 	internal unsafe static CBITSACategoryCollection* AssignItsaCategoryCollection(CBITSACategoryCollection* target, CBITSACategoryCollection* source)
 	{
 		fqdu((NativeBarrel*)target, (NativeBarrel*)source);
@@ -894,11 +885,6 @@ internal partial class Module1
 
 	internal unsafe static void delete(void* pointer, void* where, az.__clr_placement_new_t tag)
 	{
-	}
-
-	internal unsafe static void* PlacementNew(ulong size, void* _Where, az.__clr_placement_new_t tag)
-	{
-		return _Where;
 	}
 
 	internal unsafe static CBITSAReturnCollection* AssignItsaReturnCollection(CBITSAReturnCollection* target, CBITSAReturnCollection* source)

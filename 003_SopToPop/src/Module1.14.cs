@@ -157,9 +157,6 @@ internal partial class Module1
     return target;
   }
 
-  [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool LessThanZero(double df) => Module1.IsGreater(0.0, df);
-
   internal unsafe static CBNom* AssignNominal(CBNom* target, CBNom* source)
   {
     // Self-assignment is skipped, so ewvm never receives the same record as both source and
@@ -463,8 +460,6 @@ internal partial class Module1
   {
   }
 
-  internal unsafe static void* PlacementNew(ulong size, void* _Where, co.__clr_placement_new_t tag) => _Where;
-
   /// <summary>
   /// Same teardown-then-optional-free pattern as the other Dispose methods, but it frees 208 bytes
   /// for this record type.
@@ -731,8 +726,6 @@ internal partial class Module1
   internal static unsafe void delete(void* pointer, void* place, q.__clr_placement_new_t tag)
   {
   }
-
-  internal unsafe static void* PlacementNew(ulong size, void* _Where, q.__clr_placement_new_t tag) => _Where;
 
   internal unsafe static CBPaymentsAcceptanceForeignBankSettingCollection* AssignForeignBankSettings(CBPaymentsAcceptanceForeignBankSettingCollection* target, CBPaymentsAcceptanceForeignBankSettingCollection* source)
   {

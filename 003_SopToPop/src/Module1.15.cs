@@ -107,15 +107,6 @@ internal partial class Module1
 		return cursor;
 	}
 
-	internal unsafe static void delete(void* pointer, void* place, PlacementScopeA.__clr_placement_new_t tag)
-	{
-	}
-
-	internal unsafe static void* PlacementNew(ulong size, void* where, PlacementScopeA.__clr_placement_new_t tag)
-	{
-		return where;
-	}
-
 	internal unsafe static CBPriceCollection* CopyPriceCollection(CBPriceCollection* target, CBPriceCollection* source)
 	{
 		Module1.CopyPriceStore((NativeValve*)target, (NativeValve*)source);
@@ -157,15 +148,6 @@ internal partial class Module1
 	{
 		Module1.ConstructCursorState((NativeCursorState*)target, (NativeCursorState*)source);
 		return target;
-	}
-
-	internal unsafe static void delete(void* pointer, void* place, PlacementScopeB.__clr_placement_new_t tag)
-	{
-	}
-
-	internal unsafe static void* PlacementNew(ulong size, void* where, PlacementScopeB.__clr_placement_new_t tag)
-	{
-		return where;
 	}
 
 	/// <summary>
@@ -811,15 +793,6 @@ internal partial class Module1
 		Module1.ConstructValueCopy(pointer, source);
 	}
 
-	internal unsafe static void delete(void* pointer, void* place, PlacementScopeC.__clr_placement_new_t tag)
-	{
-	}
-
-	internal unsafe static void* PlacementNew(ulong size, void* where, PlacementScopeC.__clr_placement_new_t tag)
-	{
-		return where;
-	}
-
 	internal unsafe static CBPriceListNamedCollection* CopyNamedPriceListCollection(CBPriceListNamedCollection* target, CBPriceListNamedCollection* source)
 	{
 		Module1.CopyNamedPriceListStore((NativeWinch*)target, (NativeWinch*)source);
@@ -861,15 +834,6 @@ internal partial class Module1
 	{
 		Module1.ConstructInfoStore((NativeRecord1092*)target, (NativeRecord1092*)source);
 		return target;
-	}
-
-	internal unsafe static void delete(void* pointer, void* place, PlacementScopeD.__clr_placement_new_t tag)
-	{
-	}
-
-	internal unsafe static void* PlacementNew(ulong size, void* where, PlacementScopeD.__clr_placement_new_t tag)
-	{
-		return where;
 	}
 
 	/// <summary>
@@ -917,15 +881,6 @@ internal partial class Module1
 	internal unsafe static int GetBudgetIndex(CBProjectBudget* budget, int index)
 	{
 		return Module1.GetObjectIndex((CDIndexedPersistentObject*)budget, index);
-	}
-
-	internal unsafe static void delete(void* pointer, void* place, PlacementScopeE.__clr_placement_new_t tag)
-	{
-	}
-
-	internal unsafe static void* PlacementNew(ulong size, void* where, PlacementScopeE.__clr_placement_new_t tag)
-	{
-		return where;
 	}
 
 	internal unsafe static CBProjectBudgetCollection* CopyProjectBudgetCollection(CBProjectBudgetCollection* target, CBProjectBudgetCollection* source)
@@ -980,15 +935,6 @@ internal partial class Module1
 	{
 		Module1.ConstructBudgetNodeStore((NativeRecord1102*)target, (NativeRecord1102*)source);
 		return target;
-	}
-
-	internal unsafe static void delete(void* pointer, void* place, PlacementScopeF.__clr_placement_new_t tag)
-	{
-	}
-
-	internal unsafe static void* PlacementNew(ulong size, void* where, PlacementScopeF.__clr_placement_new_t tag)
-	{
-		return where;
 	}
 
 	/// <summary>
@@ -1134,24 +1080,6 @@ internal partial class Module1
 	{
 		Module1.ConstructCostCodeIteratorListStore((NativeRecord1112*)target, (NativeRecord1112*)source);
 		return target;
-	}
-
-	internal unsafe static void delete(void* pointer, void* place, PlacementScopeG.__clr_placement_new_t tag)
-	{
-	}
-
-	internal unsafe static void* PlacementNew(ulong size, void* where, PlacementScopeG.__clr_placement_new_t tag)
-	{
-		return where;
-	}
-
-	internal unsafe static void delete(void* pointer, void* place, PlacementScopeH.__clr_placement_new_t tag)
-	{
-	}
-
-	internal unsafe static void* PlacementNew(ulong size, void* where, PlacementScopeH.__clr_placement_new_t tag)
-	{
-		return where;
 	}
 
 	/// <summary>

@@ -1,11 +1,5 @@
 internal partial class Module1
 {
-    internal static unsafe CBProjectResourceTypeCollection* AssignProjectResourceTypeCollection(CBProjectResourceTypeCollection* target, CBProjectResourceTypeCollection* source)
-    {
-        // dyxd performs the copy and the target is returned for chaining.
-        dyxd((NativeHarbor*)target, (NativeHarbor*)source);
-        return target;
-    }
 
     internal static unsafe void DestroyResourceTypeByteVector(ghu* vector)
     {
@@ -160,15 +154,6 @@ internal partial class Module1
         return target;
     }
 
-    internal static unsafe void PlacementDelete(void* pointer, void* place, de.__clr_placement_new_t tag)
-    {
-    }
-
-    internal static unsafe void* PlacementNew(ulong size, void* where, de.__clr_placement_new_t tag)
-    {
-        return where;
-    }
-
     internal static unsafe void* DeleteProjectStatus(CBProjectStatus* item, uint flags)
     {
         // Same destroy-then-optionally-free rule as DeleteProjectRevenueCode. Bit 0 of flags
@@ -274,11 +259,6 @@ internal partial class Module1
 
     internal static unsafe void PlacementDelete(void* pointer, void* place, eb.__clr_placement_new_t tag)
     {
-    }
-
-    internal static unsafe void* PlacementNew(ulong size, void* where, eb.__clr_placement_new_t tag)
-    {
-        return where;
     }
 
     internal static unsafe void* DeleteProjectTransaction(CBProjectTransaction* item, uint flags)

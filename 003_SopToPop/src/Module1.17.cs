@@ -2,15 +2,6 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-    internal static unsafe void DestroyGqk(gqk* self)
-    {
-        exzp((gqq*) self);
-    }
-
-    internal static unsafe void DestroyGql(gql* self)
-    {
-        exzn((NativeRecord06*) self);
-    }
 
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe gql* AssignGql(gql* self, gql* other)
@@ -630,11 +621,6 @@ internal partial class Module1
         ebvz(_Ptr, source);
     }
 
-    internal static unsafe void ClearVariant(_variant_t* self)
-    {
-        VariantClear((tagVARIANT*) self);
-    }
-
     internal static unsafe char* AnsiToBstr(sbyte* lp)
     {
         return A2WBSTR(lp, -1);
@@ -720,14 +706,6 @@ internal partial class Module1
     {
         *(long*) self = 0L;
         return self;
-    }
-
-    internal static unsafe void* PlacementNew(
-      ulong size,
-      void* _Where,
-      av.__clr_placement_new_t tag)
-    {
-        return _Where;
     }
 
     internal static unsafe char* GetComBstrValue(ATL.CComBSTR* self)

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using ATL;
@@ -638,15 +639,6 @@ internal unsafe partial class Module1
 	}
 
 	/// <summary>
-	/// nAlign must be a power of two for the mask to work. For example, n = 13 with nAlign = 8
-	/// gives (13 + 7) &amp; ~7 = 16.
-	/// </summary>
-	internal static int AlignUp(int n, uint nAlign)
-	{
-		return n + (int)nAlign - 1 & ~((int)nAlign - 1);
-	}
-
-	/// <summary>
 	/// The product is formed in 64 bits so that overflow can be detected. For example, 65536 *
 	/// 65536 = 4294967296 exceeds the 32-bit range and fails.
 	/// </summary>
@@ -709,16 +701,6 @@ internal unsafe partial class Module1
 		}
 		*ptResult = tLeft + tRight;
 		return 0;
-	}
-
-	/// <summary>
-	/// Values that are zero or negative as int pass through unchanged. Positive codes keep their
-	/// low 16 bits under the 0x8007 prefix, so 5 becomes 0x80070005.
-	/// </summary>
-	internal static int HRESULT_FROM_WIN32(uint x)
-	{
-		uint result = ((int)x <= 0) ? x : ((x & 0xFFFFu) | 0x80070000u);
-		return (int)result;
 	}
 
 	internal static void delete(void* pointer, void* where, iy.__clr_placement_new_t placement)

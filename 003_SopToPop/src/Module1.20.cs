@@ -363,22 +363,6 @@ internal partial class Module1
         Module1.eedd();
     }
 
-    internal unsafe static ulong SafeStringLength(sbyte* text, ulong maxCount)
-    {
-        ulong result;
-        // A null string counts as length 0, so strnlen is never handed a null. Otherwise the
-        // result never exceeds maxCount.
-        if (text == null)
-        {
-            result = 0uL;
-        }
-        else
-        {
-            result = (ulong)Module1.strnlen(text, maxCount);
-        }
-        return result;
-    }
-
     internal unsafe static void delete(void* memory, void* place, kq.__clr_placement_new_t tag)
     {
     }
@@ -617,15 +601,6 @@ internal partial class Module1
         return target;
     }
 
-    internal unsafe static void delete(void* memory, void* place, dy.__clr_placement_new_t tag)
-    {
-    }
-
-    internal unsafe static void* PlacementNew(ulong size, void* place, dy.__clr_placement_new_t tag)
-    {
-        return place;
-    }
-
     internal unsafe static void delete(void* memory, void* place, lb.__clr_placement_new_t tag)
     {
     }
@@ -754,15 +729,6 @@ internal partial class Module1
     }
 
     internal unsafe static void* PlacementNew(ulong size, void* place, ki.__clr_placement_new_t tag)
-    {
-        return place;
-    }
-
-    internal unsafe static void delete(void* memory, void* place, du.__clr_placement_new_t tag)
-    {
-    }
-
-    internal unsafe static void* PlacementNew(ulong size, void* place, du.__clr_placement_new_t tag)
     {
         return place;
     }
@@ -1318,12 +1284,4 @@ internal partial class Module1
         return target;
     }
 
-    internal unsafe static void delete(void* memory, void* place, ae.__clr_placement_new_t tag)
-    {
-    }
-
-    internal unsafe static void* PlacementNew(ulong size, void* place, ae.__clr_placement_new_t tag)
-    {
-        return place;
-    }
 }

@@ -401,11 +401,6 @@ internal partial class Module1 {
         return _Where;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool NegativeOrZero(double df) {
-        // The 5E-09 tolerance keeps floating-point residue near zero from changing the result.
-        return default(int) != IsGreaterOrEqual(0, df, 5E-09);
-    }
-    [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsValidTaxCode(int taxCode) {
         return (global::System.UInt32)taxCode <= 99u;
     }

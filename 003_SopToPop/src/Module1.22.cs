@@ -774,8 +774,8 @@ static unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsEditable(CBTranhead* a)
     {
-        eTransaction.eTransaction eTransaction = espc((CDPersistentTranhead*)a);
-        switch (eTransaction)
+        eTransaction.eTransaction transactionType = espc((CDPersistentTranhead*)a);
+        switch (transactionType)
         {
         case eTransaction.eTransaction.eTransPurchaseDiscount:
         case eTransaction.eTransaction.eTransSalesDiscount:

@@ -1004,25 +1004,6 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A null string gives length 0. Otherwise the scan stops at _MaxCount even when no terminator
-    /// is found.
-    /// </summary>
-    internal static unsafe ulong SafeStringLength2(sbyte* _String, ulong _MaxCount)
-    {
-        long length;
-        if (_String == null)
-        {
-            length = 0L;
-        }
-        else
-        {
-            length = (long)strnlen(_String, _MaxCount);
-        }
-
-        return (ulong)length;
-    }
-
-    /// <summary>
     /// The historical header is always destroyed. Its 216 bytes are freed only when bit 1 of flags
     /// is set.
     /// </summary>

@@ -637,15 +637,6 @@ internal partial class Module1
         ezyu((CDPersistentTransplit*)transplit, 0u);
     }
 
-    internal static unsafe void delete(void* pointer, void* place, ai.__clr_placement_new_t tag)
-    {
-    }
-
-    internal static unsafe void* PlacementNew(ulong size, void* _Where, ai.__clr_placement_new_t tag)
-    {
-        return _Where;
-    }
-
     internal static unsafe CBTranSplitHistoricalCollection* AssignHistoricalTransplitCollection(CBTranSplitHistoricalCollection* collection, CBTranSplitHistoricalCollection* source)
     {
         frhw((NativeWold*)collection, (NativeWold*)source);
@@ -983,12 +974,6 @@ internal partial class Module1
         return _Left & _Right;
     }
 
-    internal static unsafe __std_fs_stats_flags* OrAssignStatsFlags(__std_fs_stats_flags* _Left, __std_fs_stats_flags _Right)
-    {
-        *(int*)_Left = (int)((uint)(*_Left) | (uint)_Right);
-        return _Left;
-    }
-
     internal static unsafe void* DestroyRegistration(Sage.SBD.Accounts.Registration.CRegistration* registration, uint flags)
     {
         fakc(registration);
@@ -1038,7 +1023,7 @@ internal partial class Module1
         // Ownership of the handle moves: the source is set to -1 before the target is set, so only
         // one object will ever close the handle.
         __std_fs_dir_handle val = (__std_fs_dir_handle)(*(nint*)_Rhs);
-        *(nint*)_Rhs = -1L;
+        *(nint*)_Rhs = -1;
         __std_fs_dir_handle val2 = val;
         *(nint*)handle = (nint)val2;
         return handle;
@@ -1065,33 +1050,9 @@ internal partial class Module1
         return _Left & _Right;
     }
 
-    internal static unsafe __std_win_error AdvanceDirectoryIterator(__std_fs_dir_handle _Dir_handle, __std_fs_find_data* _Data)
-    {
-        // Entries rejected by eims are skipped. The loop stops when eims rejects none, and it
-        // returns at once on the first nonzero error.
-        if (eims(_Data))
-        {
-            __std_win_error val;
-            do
-            {
-                val = (__std_win_error)__std_fs_directory_iterator_advance(_Dir_handle, _Data);
-                if ((uint)val == 0)
-                {
-                    continue;
-                }
-
-                return val;
-            }
-            while (eims(_Data));
-        }
-
-        // When the current entry already passes eims, no advance is done and success is returned.
-        return 0;
-    }
-
     internal static unsafe Native.filesystem._Find_file_handle* ResetFindFileHandle(Native.filesystem._Find_file_handle* handle)
     {
-        *(nint*)handle = -1L;
+        *(nint*)handle = -1;
         return handle;
     }
 

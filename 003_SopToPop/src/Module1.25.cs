@@ -859,31 +859,6 @@ internal partial class Module1
     {
     }
 
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool HasAnyStatsFlag(__std_fs_stats_flags _Left, __std_fs_stats_flags _Elements)
-    {
-        // True if any bit is shared; an empty _Elements mask always gives false.
-        int result = (((_Left & _Elements) != 0) ? 1 : 0);
-        return result != 0;
-    }
-
-    internal static unsafe __std_fs_dir_handle ExchangeDirHandle(__std_fs_dir_handle* _Val, __std_fs_dir_handle* _New_val)
-    {
-        // The old value is returned so the caller can release it; the slot takes over the new
-        // value.
-        long previous = *(long*)_Val;
-        *(long*)_Val = *(long*)_New_val;
-        return (__std_fs_dir_handle)previous;
-    }
-
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool HasAllStatsFlags(__std_fs_stats_flags _Left, __std_fs_stats_flags _Elements)
-    {
-        // True only if every requested bit is set; an empty _Elements mask always gives true.
-        byte result = ((_Left & _Elements) == _Elements) ? ((byte)1) : ((byte)0);
-        return result != 0;
-    }
-
     internal static unsafe _Dir_enum_impl* GetDirEnumImplFromBfh(bfh* handle)
     {
         return (_Dir_enum_impl*)(*(long*)handle);

@@ -1006,11 +1006,6 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void* PlacementNew(ulong size, void* place, ax.__clr_placement_new_t tag)
-	{
-		return place;
-	}
-
 	internal static unsafe void PlacementDelete(void* pointer, void* place, jr.__clr_placement_new_t tag)
 	{
 	}

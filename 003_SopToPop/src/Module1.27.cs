@@ -891,11 +891,6 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void* PlacementNew(ulong size, void* _Where, er.__clr_placement_new_t placementTag)
-	{
-		return _Where;
-	}
-
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static bool AttachFilesChecked(FileAttachments* attachments, Native.FileNameList* filenames, IFileAttachmentsErrorHandler* errorHandler)
 	{
@@ -958,31 +953,15 @@ internal partial class Module1
 		return _It;
 	}
 
-	internal unsafe static void AssignCharIterator(char** _It, char** _UIt)
-	{
-		*(long*)_It = *(long*)_UIt;
-	}
-
 	internal unsafe static char** PassThroughCharIterator(char** _Arg)
 	{
 		return _Arg;
-	}
-
-	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsBmpCharacter(char* _Val)
-	{
-		return *(ushort*)_Val <= 65535;
 	}
 
 	internal unsafe static char* FindTrivialChar(char* _First, char* _Last, [MarshalAs(UnmanagedType.U2)] char _Val)
 	{
 		// Returns _Last when the value is not in [_First, _Last).
 		return (char*)Module1.__std_find_trivial_2((void*)_First, (void*)_Last, _Val);
-	}
-
-	internal unsafe static char* ReadCharIterator(char** _Val)
-	{
-		return *_Val;
 	}
 
 	internal unsafe static char* FindBmpChar(char* _First, char* _Last, char* _Val)

@@ -942,7 +942,7 @@ internal partial class Module1
 
     internal static unsafe void SetRangeAt(Native.Block24Record128* self, CRange* _Val)
     {
-        AppendRange(self, _Val);
+        AppendRange((ceg*)self, (ceg*)_Val);
     }
 
     internal static unsafe void ClearRangeBuffer(Native.Block24Record128* self)

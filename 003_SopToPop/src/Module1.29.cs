@@ -5,10 +5,10 @@ using Native;
 
 partial class Module1
 {
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl, SetLastError = true), SuppressUnmanagedCodeSecurity]
 	internal extern unsafe static void esoj(CDDataResources* p0, CDPersistentObject* p1, classAccessMode p2);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
 	internal extern unsafe static CBBank* eswe(awi* p0);
 
 	/// <summary>

@@ -1,3 +1,4 @@
+using System;
 internal partial class Module1 {
     internal static unsafe void ResetWriterSlot(Native.ipw* allocator, uint* _Ptr) {
     }
@@ -710,18 +711,6 @@ internal partial class Module1 {
     }
     internal static unsafe void delete(void* pointer, void* place, rm.__clr_placement_new_t tag) {
     }
-    [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe _variant_t* CopyVariant(_variant_t* self, _variant_t* varSrc) {
-        // The target must be initialised before VariantCopy, because VariantCopy clears the
-        // destination first and would misread leftover bytes. A failing HRESULT is thrown through
-        // _com_issue_error instead of being returned.
-        VariantInit((tagVARIANT*)self);
-        System.Int32 hr = VariantCopy((tagVARIANT*)self, (tagVARIANT*)varSrc);
-        if (hr < 0) {
-            _com_issue_error(hr);
-        }
-        return self;
-    }
     internal static unsafe void ConstructCriticalSection(ATL.CComCriticalSection* self) {
     }
     internal static unsafe System.Int32 InitCriticalSection(ATL.CComCriticalSection* self) {
@@ -757,9 +746,6 @@ internal partial class Module1 {
         *(System.Int64*)h = 0;
         *(System.Int64*)self = value;
         return self;
-    }
-    internal static unsafe void SetHandleValue(ATL.CHandle* self, void* h) {
-        *(System.Int64*)self = (System.Int64)h;
     }
     /// <summary>
     /// Gives up ownership. The slot is zeroed and the raw handle returned, so closing it becomes

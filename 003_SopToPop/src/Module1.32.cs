@@ -53,10 +53,6 @@ internal partial class Module1 {
         *(long*)_It = (long)(*(ulong*)_UIt);
     }
 
-    internal static unsafe void* PlacementNew(ulong size, void* _Where, bn.__clr_placement_new_t tag) {
-        return _Where;
-    }
-
     internal static unsafe int strncpy_s(sbyte* strDest, ulong sizeInBytes, sbyte* strSource) {
         // Copies at most sizeInBytes - 1 characters, which leaves room for the terminator. A
         // sizeInBytes of zero wraps round to ulong.MaxValue.
@@ -259,10 +255,6 @@ internal partial class Module1 {
             eqgg(date, marked_fields);
         }
         return next;
-    }
-
-    internal static unsafe void* PlacementNew(ulong size, void* _Where, ac.__clr_placement_new_t tag) {
-        return _Where;
     }
 
     internal static unsafe int ConvertTimeToLocal(tm* _Tm, long* _Time) {
@@ -753,13 +745,6 @@ internal partial class Module1 {
 
     internal static unsafe void* PlacementNew(ulong size, void* _Where, im.__clr_placement_new_t tag) {
         return _Where;
-    }
-
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool PositiveOrZero(double df) {
-        // Values down to -5E-09 still count as zero or positive, to allow for floating-point
-        // rounding.
-        return 0 != IsGreaterOrEqual(df, 0.0, 5E-09);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -9,22 +9,9 @@ using Sage.SBD.OpeningBalances;
 
 internal partial class Module1
 {
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void delete(void* p0, ulong p1);
-
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void delete(void* p0);
-
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe fdj* AssignFdj(fdj* p0, fdj* p1);
-
-	[DllImport("user32.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe long SendMessageA(HWND__* p0, uint p1, ulong p2, long p3);
 
 	internal static unsafe ListNodeLink* SwapLongValue(ListNodeLink** _Val, void** _New_val)
 	{
@@ -815,11 +802,6 @@ internal partial class Module1
 			return ergg((CBNetworkSetup*)lpData, TotalFileSize, TotalBytesTransferred, StreamSize, StreamBytesTransferred, dwStreamNumber, dwCallbackReason, hSourceFile, hDestinationFile);
 		}
 		return 0u;
-	}
-
-	internal static unsafe long SendMessage(HWND__* hWnd, uint Msg, ulong wParam, long lParam)
-	{
-		return SendMessageA(hWnd, Msg, wParam, lParam);
 	}
 
 	internal static unsafe void delete(void* A_0, void* A_1, gb.__clr_placement_new_t A_2)

@@ -121,13 +121,13 @@ internal partial class Module1
         // to default and returns false.
         switch (eControlAccount)
         {
-            case eControlAccountEnum.SalesAccount:
-            case eControlAccountEnum.PurchaseAccount:
-            case eControlAccountEnum.BankAccount:
-            case eControlAccountEnum.PriceA:
-            case eControlAccountEnum.SimpleDiscountAccount:
-            case eControlAccountEnum.CurrencyAccount:
-            case eControlAccountEnum.JobNumber:
+            case eControlAccountEnum.eControlAccountEnum.SalesAccount:
+            case eControlAccountEnum.eControlAccountEnum.PurchaseAccount:
+            case eControlAccountEnum.eControlAccountEnum.BankAccount:
+            case eControlAccountEnum.eControlAccountEnum.PriceA:
+            case eControlAccountEnum.eControlAccountEnum.SimpleDiscountAccount:
+            case eControlAccountEnum.eControlAccountEnum.CurrencyAccount:
+            case eControlAccountEnum.eControlAccountEnum.JobNumber:
                 // The byte comparison is simply true.
                 return (byte)1 != 0;
             default:
@@ -149,10 +149,10 @@ internal partial class Module1
         // other value returns false.
         switch (eControlAccount)
         {
-            case eControlAccountEnum.BankAccount:
-            case eControlAccountEnum.SimpleDiscountAccount:
-            case eControlAccountEnum.CurrencyAccount:
-            case eControlAccountEnum.JobNumber:
+            case eControlAccountEnum.eControlAccountEnum.BankAccount:
+            case eControlAccountEnum.eControlAccountEnum.SimpleDiscountAccount:
+            case eControlAccountEnum.eControlAccountEnum.CurrencyAccount:
+            case eControlAccountEnum.eControlAccountEnum.JobNumber:
                 return (byte)1 != 0;
             default:
                 return (byte)0 != 0;
@@ -164,7 +164,7 @@ internal partial class Module1
     {
         // PriceA plus the special accounts gives the standard set without SalesAccount and
         // PurchaseAccount. A kind added to either switch changes this result.
-        int flag = ((eControlAccount == eControlAccountEnum.PriceA || IsSpecialControlAccount(eControlAccount)) ? 1 : 0);
+        int flag = ((eControlAccount == eControlAccountEnum.eControlAccountEnum.PriceA || IsSpecialControlAccount(eControlAccount)) ? 1 : 0);
         return (byte)flag != 0;
     }
 
@@ -670,15 +670,6 @@ internal partial class Module1
     {
         evft((NativeRecord43*)target, (NativeRecord43*)source);
         return target;
-    }
-
-    internal static unsafe void delete(void* memory, void* place, z.__clr_placement_new_t tag)
-    {
-    }
-
-    internal static unsafe void* PlacementNew(ulong size, void* _Where, z.__clr_placement_new_t tag)
-    {
-        return _Where;
     }
 
     /// <summary>

@@ -533,15 +533,6 @@ internal unsafe partial class Module1
 		return _Where;
 	}
 
-	internal static void delete(void* _Ptr, void* _Where, bs.__clr_placement_new_t tag)
-	{
-	}
-
-	internal static void* PlacementNew(ulong size, void* _Where, bs.__clr_placement_new_t tag)
-	{
-		return _Where;
-	}
-
 	/// <summary>
 	/// Contents are always released; the 192-byte block is freed only when bit 0 of flags is set.
 	/// </summary>

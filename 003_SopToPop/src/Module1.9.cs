@@ -1,3 +1,4 @@
+using System;
 using __clr_placement_new_t = PlacementScope1.__clr_placement_new_t;
 using __clr_placement_new_t0 = PlacementScope2.__clr_placement_new_t;
 using __clr_placement_new_t1 = PlacementScope3.__clr_placement_new_t;

@@ -264,44 +264,6 @@ internal partial class Module1
 		return CompareKeyToString(_Right, _Left);
 	}
 
-	/// <summary>
-	/// Checked memory copy that returns an errno-style code. A zero-length copy succeeds even with
-	/// null pointers, because the size is tested first.
-	/// </summary>
-	internal unsafe static int CopyMemorySafe(void* _Destination, ulong _DestinationSize, void* _Source, ulong _SourceSize)
-	{
-		if (_SourceSize == 0UL)
-		{
-			return 0;
-		}
-		// A null buffer with a non-zero size sets errno to EINVAL, reports through the
-		// invalid-parameter handler, and returns the same code.
-		if (_Destination == null)
-		{
-			*_errno() = 22;
-			_invalid_parameter_noinfo();
-			return 22;
-		}
-		if (_Source == null)
-		{
-			*_errno() = 22;
-			_invalid_parameter_noinfo();
-			return 22;
-		}
-		// A destination smaller than the source gets ERANGE, and nothing is copied, so the
-		// destination is never partly written.
-		if (_DestinationSize < _SourceSize)
-		{
-			*_errno() = 34;
-			_invalid_parameter_noinfo();
-			return 34;
-		}
-		// memmove rather than memcpy, so overlapping source and destination ranges are copied
-		// correctly.
-		memmove(_Destination, _Source, _SourceSize);
-		return 0;
-	}
-
 	internal unsafe static Tempfile* AssignTempfile(Tempfile* a, Tempfile* A_0)
 	{
 		return a;
@@ -1247,7 +1209,7 @@ internal partial class Module1
 			// This is a bitwise move of the whole VARIANT (type tag plus payload). No reference
 			// counts or BSTR copies are taken, so exactly one of the two VARIANTs may keep the
 			// payload.
-			CopyBytes((void*)a, 24UL, (void*)varSrc, 24UL);
+			CopyMemorySafe((void*)a, 24UL, (void*)varSrc, 24UL);
 			*(short*)varSrc = 0;
 		}
 		return a;

@@ -159,7 +159,10 @@ internal enum COMPANYDATAMODE {  }
 [NativeCppClass] internal struct FbzList { }
 [NativeCppClass] internal struct FcfMap { }
 [NativeCppClass] internal struct FcnNode { }
-[NativeCppClass] internal struct FeatureStateUtils { }
+[NativeCppClass] internal struct FeatureStateUtils
+{
+	internal enum FeatureState { Disabled, Enabled }
+}
 [NativeCppClass] internal struct Fixed24Block03 { }
 [NativeCppClass] internal struct Fixed24Block25 { }
 [NativeCppClass] internal struct Fixed24Block31 { }
@@ -389,7 +392,6 @@ internal enum Signage {  }
 {
 	[NativeCppClass] internal struct _Creator { }
 }
-[NativeCppClass] internal struct _Exact_args_t { }
 [NativeCppClass] internal struct _Generic_error_category { }
 [NativeCppClass] internal struct _SYSTEMTIME { }
 [NativeCppClass] internal struct _System_error_category { }
@@ -477,7 +479,10 @@ internal enum eCOAStructureType { CF_ePrimary, CF_eSecondary, CF_eLocalAuthority
 [NativeCppClass] internal struct gtw { }
 [NativeCppClass] internal struct gty { }
 [NativeCppClass] internal struct hc { }
-[NativeCppClass] internal struct ko { }
+[NativeCppClass] internal struct ko
+{
+	[NativeCppClass] internal struct __clr_placement_new_t { }
+}
 [NativeCppClass] internal struct obalbuffermap { }
 [NativeCppClass] internal struct pi { }
 [NativeCppClass] internal struct setupmap { }

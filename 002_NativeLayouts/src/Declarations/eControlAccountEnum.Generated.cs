@@ -4,4 +4,4 @@ using System.Runtime.InteropServices;
 
 namespace eControlAccountEnum;
 
-[NativeCppClass] internal struct eControlAccountEnum { }
+internal enum eControlAccountEnum { eSalesTaxControl, eVATControlOSSRemote, eVATControlOSSDistance, eVATControlOSSDomestic, SalesAccount, PurchaseAccount, BankAccount, PriceA, SimpleDiscountAccount, CurrencyAccount, JobNumber }

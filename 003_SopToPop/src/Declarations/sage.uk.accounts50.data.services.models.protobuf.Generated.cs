@@ -1,0 +1,10 @@
+// Native types that this part uses and no other file declares: opaque structs, and enums where the code needs members.
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace sage.uk.accounts50.data.services.models.protobuf;
+
+[NativeCppClass] internal struct DeleteServiceSyncSettingsResponse { }
+[NativeCppClass] internal struct GetServiceSyncSettingsResponse { }
+[NativeCppClass] internal struct QueueDataSyncResponse { }
+[NativeCppClass] internal struct SetServiceSyncSettingsResponse { }
