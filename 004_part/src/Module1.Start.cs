@@ -183,41 +183,34 @@ internal partial class Module1
 	/// <summary>Runs the process exit list, last registered first, then frees it.</summary>
 	internal static unsafe void _exit_callback()
 	{
-		if (exitListSize == 0)
-		{
-			return;
-		}
-		RunExitList((delegate*<void>*)DecodePointer(onExitBegin), (delegate*<void>*)DecodePointer(onExitEnd));
-		Marshal.FreeHGlobal((IntPtr)DecodePointer(onExitBegin));
-		onExitBegin = null;
-		onExitEnd = null;
-		exitListSize = 0;
-		ReleaseLock();
+		RunExitList(ref onExitBegin, ref onExitEnd, ref exitListSize);
 	}
 
 	/// <summary>Runs this domain's exit list, last registered first, then frees it.</summary>
 	internal static unsafe void _app_exit_callback()
 	{
-		if (__exit_list_size_app_domain == 0)
+		RunExitList(ref __onexitbegin_app_domain, ref __onexitend_app_domain, ref __exit_list_size_app_domain);
+	}
+
+	/// <summary>Calls each entry of an exit list, the last registered first, then frees the list and
+	/// releases the lock reference that setting it up took.</summary>
+	private static unsafe void RunExitList(ref delegate*<void>* encodedBegin, ref delegate*<void>* encodedEnd, ref ulong size)
+	{
+		if (size == 0)
 		{
 			return;
 		}
-		RunExitList((delegate*<void>*)DecodePointer(__onexitbegin_app_domain), (delegate*<void>*)DecodePointer(__onexitend_app_domain));
-		Marshal.FreeHGlobal((IntPtr)DecodePointer(__onexitbegin_app_domain));
-		__onexitbegin_app_domain = null;
-		__onexitend_app_domain = null;
-		__exit_list_size_app_domain = 0;
-		ReleaseLock();
-	}
-
-	/// <summary>Calls each entry, the last registered first.</summary>
-	private static unsafe void RunExitList(delegate*<void>* begin, delegate*<void>* end)
-	{
-		for (delegate*<void>* entry = end - 1; entry >= begin; entry--)
+		delegate*<void>* begin = (delegate*<void>*)DecodePointer(encodedBegin);
+		for (delegate*<void>* entry = (delegate*<void>*)DecodePointer(encodedEnd) - 1; entry >= begin; entry--)
 		{
 			delegate*<void> function = (delegate*<void>)DecodePointer(*entry);
 			*entry = null;
 			function();
 		}
+		Marshal.FreeHGlobal((IntPtr)begin);
+		encodedBegin = null;
+		encodedEnd = null;
+		size = 0;
+		ReleaseLock();
 	}
 }
