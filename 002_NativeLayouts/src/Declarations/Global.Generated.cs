@@ -387,7 +387,6 @@ internal enum Signage {  }
 [NativeCppClass] internal struct WindowModalityRestorer { }
 [NativeCppClass] internal struct XmlDocumentPointer { }
 [NativeCppClass] internal struct XmlElementPointer { }
-[NativeCppClass] internal struct _Container_base0 { }
 [NativeCppClass] internal struct _Dir_enum_impl
 {
 	[NativeCppClass] internal struct _Creator { }
@@ -410,7 +409,6 @@ internal enum __std_win_error { _Success, _File_not_found, _Path_not_found, _Err
 [NativeCppClass] internal struct alv { }
 [NativeCppClass] internal struct aml { }
 [NativeCppClass] internal struct any { }
-[NativeCppClass] internal struct aqr { }
 [NativeCppClass] internal struct bks { }
 [NativeCppClass] internal struct bky { }
 [NativeCppClass] internal struct cgl { }
