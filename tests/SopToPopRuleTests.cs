@@ -61,6 +61,16 @@ public class SopToPopRuleTests
 	}
 
 	[Theory]
+	[InlineData(20.0, true)]
+	[InlineData(100.0, true)]
+	[InlineData(0.5, false)]
+	[InlineData(100.5, false)]
+	public void VatRatesRunFromOneToAHundred(double rate, bool valid)
+	{
+		Assert.Equal(valid, Module1.IsValidVatRate(rate));
+	}
+
+	[Theory]
 	[InlineData('-', true)]
 	[InlineData(' ', true)]
 	[InlineData('A', false)]

@@ -411,7 +411,7 @@ internal partial class Module1 {
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsValidVatRate(double arg_VAT_rate) {
-        if (!(arg_VAT_rate < 1) && !(arg_VAT_rate > 100))
+        if (!(arg_VAT_rate >= 1 && arg_VAT_rate <= 100))
             return false;
         return true;
     }
