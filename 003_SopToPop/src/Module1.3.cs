@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 internal partial class Module1
 {
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsSyncStateReady(CBDataSync* a) => etja((CDPersistentDataSync*)a) == nseSyncState.eSyncState.eSyncStateError;
+	internal static unsafe bool IsSyncStateReady(CBDataSync* a) => etja((CDPersistentDataSync*)a) != nseSyncState.eSyncState.eSyncStateError;
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TryCompleteSync(CBDataSync* a)
 	{
