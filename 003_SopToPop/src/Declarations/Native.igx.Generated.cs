@@ -1,7 +1,0 @@
-// Native types that this part uses and no other file declares: opaque structs, and enums where the code needs members.
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
-
-namespace Native.igx;
-
-[NativeCppClass] internal struct GroupNode { }

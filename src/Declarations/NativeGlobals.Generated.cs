@@ -1,0 +1,10 @@
+// Native types that the code uses and no other file declares: opaque structs, and enums where the code needs members.
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace NativeGlobals;
+
+[NativeCppClass] internal struct SlotA { }
+[NativeCppClass] internal struct SlotB { }
+[NativeCppClass] internal struct SlotC { }
+[NativeCppClass] internal struct SlotD { }

@@ -1,0 +1,7 @@
+// Native types that the code uses and no other file declares: opaque structs, and enums where the code needs members.
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace iy;
+
+[NativeCppClass] internal struct __clr_placement_new_t { }

@@ -1,0 +1,8 @@
+// Native types that the code uses and no other file declares: opaque structs, and enums where the code needs members.
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace msclr.interop.details;
+
+[NativeCppClass] internal struct dbm { }
+[NativeCppClass] internal struct dbn { }
