@@ -45,7 +45,7 @@ internal partial class Module1 {
     internal static unsafe bool IsStockItemActive(CBStock* stock) {
         // Only the ezkh values 1 and 2 count as active.
         bool result = false;
-        if (ezkh(ewad((CDPersistentStock*)stock)) == 1 || ezkh(ewad((CDPersistentStock*)stock)) == 2)
+        if (ezkh(GetStockRecord((CDPersistentStock*)stock)) == 1 || ezkh(GetStockRecord((CDPersistentStock*)stock)) == 2)
             result = true;
         return result;
     }

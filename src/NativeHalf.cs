@@ -2636,15 +2636,15 @@ internal partial class Module1
 
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CDPersistentSalpurBase* etky(NativeBlock050* p0);
+	internal static extern unsafe CDPersistentSalpurBase* GetSalpurRecord(NativeBlock050* p0);
 
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int fbme(CDPersistentSalpurBase* p0);
+	internal static extern unsafe int HasSalpurTaxCode(CDPersistentSalpurBase* p0);
 
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe short eymu(CDPersistentSalpurBase* p0);
+	internal static extern unsafe short GetSalpurTaxCode(CDPersistentSalpurBase* p0);
 
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
@@ -2652,15 +2652,15 @@ internal partial class Module1
 
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CDPersistentStock* evvt(NativeHandle26* p0);
+	internal static extern unsafe CDPersistentStock* GetPersistentStock(NativeHandle26* p0);
 
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe StockRecord* ewad(CDPersistentStock* p0);
+	internal static extern unsafe StockRecord* GetStockRecord(CDPersistentStock* p0);
 
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe short fbmd(StockRecord* p0);
+	internal static extern unsafe short GetStockTaxCode(StockRecord* p0);
 
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]

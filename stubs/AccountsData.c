@@ -168,18 +168,18 @@ void SupplierGetDeliveryAddress(Supplier *supplier, CSGString *address)
 }
 
 /* The supplier's persistent sales/purchase account record. */
-SalpurRecord *etky(Supplier *supplier)
+SalpurRecord *GetSalpurRecord(Supplier *supplier)
 {
 	return &supplier->salpur;
 }
 
 /* Non-zero when the account has a default tax code of its own. */
-int fbme(SalpurRecord *record)
+int HasSalpurTaxCode(SalpurRecord *record)
 {
 	return record->has_tax_code;
 }
 
-short eymu(SalpurRecord *record)
+short GetSalpurTaxCode(SalpurRecord *record)
 {
 	return record->tax_code;
 }
@@ -197,17 +197,17 @@ Stock *StockFind(CBBusContext *context, const char *code)
 }
 
 /* The stock item's persistent object, and the record inside it. */
-PersistentStock *evvt(Stock *stock)
+PersistentStock *GetPersistentStock(Stock *stock)
 {
 	return &stock->persistent;
 }
 
-StockRecord *ewad(PersistentStock *stock)
+StockRecord *GetStockRecord(PersistentStock *stock)
 {
 	return &stock->record;
 }
 
-short fbmd(StockRecord *record)
+short GetStockTaxCode(StockRecord *record)
 {
 	return record->tax_code;
 }

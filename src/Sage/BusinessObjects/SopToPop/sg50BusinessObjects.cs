@@ -232,13 +232,13 @@ namespace Sage.BusinessObjects.SopToPop
       // code apply.
       if (productLine.isSpecialItem)
         return this.GetSpecialItemTaxCode(productLine);
-      if (Module1.fbme((CDPersistentSalpurBase*) Module1.etky(supplier)) != 0)
+      if (Module1.HasSalpurTaxCode((CDPersistentSalpurBase*) Module1.GetSalpurRecord(supplier)) != 0)
       {
-        short num = Module1.eymu((CDPersistentSalpurBase*) Module1.etky(supplier));
+        short num = Module1.GetSalpurTaxCode((CDPersistentSalpurBase*) Module1.GetSalpurRecord(supplier));
         GC.KeepAlive((object) this);
         return num;
       }
-      short num1 = Module1.fbmd(Module1.ewad((CDPersistentStock*) Module1.evvt(stock)));
+      short num1 = Module1.GetStockTaxCode(Module1.GetStockRecord((CDPersistentStock*) Module1.GetPersistentStock(stock)));
       GC.KeepAlive((object) this);
       return num1;
     }
