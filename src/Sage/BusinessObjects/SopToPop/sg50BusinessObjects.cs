@@ -161,18 +161,15 @@ namespace Sage.BusinessObjects.SopToPop
     public override int GetHashCode()
     {
       int hashCode;
-      string supplierAc = this.supplierAC;
-      if (supplierAc != null)
+      if (this.supplierAC != null)
       {
-        hashCode = supplierAc.GetHashCode();
+        hashCode = this.supplierAC.GetHashCode();
       }
       else
       {
         hashCode = 0;
       }
-      int num = this.deliveryAddress.GetHashCode() + hashCode;
-      GC.KeepAlive((object) this);
-      return num;
+      return this.deliveryAddress.GetHashCode() + hashCode;
     }
   }
 
@@ -192,17 +189,16 @@ namespace Sage.BusinessObjects.SopToPop
     private Dictionary<PurchaseOrderKey, List<ProductLine>> GroupLinesIntoPurchaseOrders(
       IEnumerable<ProductLine> productLines)
     {
-      Dictionary<PurchaseOrderKey, List<ProductLine>> dictionary1 = new Dictionary<PurchaseOrderKey, List<ProductLine>>();
+      Dictionary<PurchaseOrderKey, List<ProductLine>> groups = new Dictionary<PurchaseOrderKey, List<ProductLine>>();
       foreach (ProductLine productLine in productLines)
       {
         PurchaseOrderKey key = new PurchaseOrderKey(productLine.supplierAC, productLine.deliveryAddress);
         // The list is created on the first line for a key, so no key ever maps to an empty list.
-        if (!dictionary1.ContainsKey(key))
-          dictionary1[key] = new List<ProductLine>();
-        dictionary1[key].Add(productLine);
+        if (!groups.ContainsKey(key))
+          groups[key] = new List<ProductLine>();
+        groups[key].Add(productLine);
       }
-      GC.KeepAlive((object) this);
-      return dictionary1;
+      return groups;
     }
 
     private unsafe void WriteDeliveryAddress(ProductLine productLine, NativeHandle24* purchaseOrder)
@@ -232,15 +228,9 @@ namespace Sage.BusinessObjects.SopToPop
       // code apply.
       if (productLine.isSpecialItem)
         return this.GetSpecialItemTaxCode(productLine);
-      if (Module1.HasSalpurTaxCode((CDPersistentSalpurBase*) Module1.GetSalpurRecord(supplier)) != 0)
-      {
-        short num = Module1.GetSalpurTaxCode((CDPersistentSalpurBase*) Module1.GetSalpurRecord(supplier));
-        GC.KeepAlive((object) this);
-        return num;
-      }
-      short num1 = Module1.GetStockTaxCode(Module1.GetStockRecord((CDPersistentStock*) Module1.GetPersistentStock(stock)));
-      GC.KeepAlive((object) this);
-      return num1;
+      if (Module1.HasSalpurTaxCode(Module1.GetSalpurRecord(supplier)) != 0)
+        return Module1.GetSalpurTaxCode(Module1.GetSalpurRecord(supplier));
+      return Module1.GetStockTaxCode(Module1.GetStockRecord(Module1.GetPersistentStock(stock)));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -251,45 +241,33 @@ namespace Sage.BusinessObjects.SopToPop
       // An empty group is rejected without adding anything to failureResult_out, so the caller
       // gets no per-item entries for it.
       if (productLines.Count == 0)
-      {
-        GC.KeepAlive((object) this);
         return false;
-      }
-      bool flag1 = false;
-      List<Tuple<bool, string>> tupleList = new List<Tuple<bool, string>>();
+      bool anyInvalid = false;
+      List<Tuple<bool, string>> checks = new List<Tuple<bool, string>>();
       foreach (ProductLine productLine in productLines)
       {
-        string message = (string) null;
-        bool flag2 = this.IsLineValid(productLine, out message);
-        int num4;
-        if (!flag1 && flag2)
-        {
-          num4 = 0;
-        }
-        else
-        {
-          num4 = 1;
-          flag1 = true;
-        }
-        tupleList.Add(new Tuple<bool, string>(flag2, message));
+        string message;
+        bool valid = this.IsLineValid(productLine, out message);
+        if (!valid)
+          anyInvalid = true;
+        checks.Add(new Tuple<bool, string>(valid, message));
       }
       // One invalid line fails the whole group. Every line then gets a failure entry, and lines
       // that passed get "Invalid Purchase Order". For example, if the second of three lines fails,
       // it keeps its own message and the first and third get "Invalid Purchase Order".
-      if (flag1)
+      if (anyInvalid)
       {
         for (int index = 0; index < productLines.Count; ++index)
         {
           ProductLine productLine = productLines[index];
-          // tupleList was filled in the same order as productLines, so the same index pairs a line
+          // checks was filled in the same order as productLines, so the same index pairs a line
           // with its own check result.
-          Tuple<bool, string> tuple = tupleList[index];
-          if (!tuple.Item1)
-            failureResult_out.items.Add(new ItemPostingResult(productLine.uniqueId, false, tuple.Item2));
+          Tuple<bool, string> check = checks[index];
+          if (!check.Item1)
+            failureResult_out.items.Add(new ItemPostingResult(productLine.uniqueId, false, check.Item2));
           else
             failureResult_out.items.Add(new ItemPostingResult(productLine.uniqueId, false, "Invalid Purchase Order"));
         }
-        GC.KeepAlive((object) this);
         return false;
       }
       return true;
