@@ -602,7 +602,7 @@ internal partial class Module1 {
         return *(char**)value;
     }
     internal static unsafe char* FindLastCharacter(char* _First, char* _Last) {
-        return alce(akxb(_First, _Last), _Last, mmm);
+        return alce(akxb(_First, _Last), _Last, IsSlashPredicate);
     }
     internal static unsafe NativeLayouts.pi* CastToPi(NativeLayouts.filesystem.path* path) {
         return (NativeLayouts.pi*)path;

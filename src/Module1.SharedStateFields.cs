@@ -13,5 +13,5 @@ internal partial class Module1
 	internal static int __isa_available;
 
 	/// <summary>The static seed that InitStaticSeed sets.</summary>
-	internal static uint ccbg;
+	internal static uint StaticSeed;
 }

@@ -768,7 +768,7 @@ internal partial class Module1
     internal static void InitStaticSeed()
     {
         // Seeds the static value with a fixed constant, so every run starts from the same state.
-        Module1.ccbg = 3735941133u;
+        Module1.StaticSeed = 3735941133u;
     }
 
     internal unsafe static Native.hek* NodeValueAddress(Native.hej* node)

@@ -6,7 +6,7 @@ internal partial class Module1
 	internal static AutoUpdateMode CurrentUpdateMode;
 
 	/// <summary>The path-separator predicate that FindLastCharacter hands to the native search.</summary>
-	internal static _Is_slash_oper mmm;
+	internal static _Is_slash_oper IsSlashPredicate;
 }
 
 /// <summary>The native path-separator predicate, passed by value.</summary>
