@@ -3,13 +3,13 @@ using System.Runtime.InteropServices;
 internal partial class Module1
 {
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsSyncStateReady(CBDataSync* a) => etja((CDPersistentDataSync*)a) != nseSyncState.eSyncState.eSyncStateError;
+	internal static unsafe bool IsSyncStateReady(CBDataSync* a) => GetSyncState((CDPersistentDataSync*)a) != nseSyncState.eSyncState.eSyncStateError;
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool TryCompleteSync(CBDataSync* a)
 	{
 		int datasyncType;
 		bool saveSettings;
-		datasyncType = (int)etjb((CDPersistentDataSync*)a);
+		datasyncType = (int)GetDataSyncType((CDPersistentDataSync*)a);
 		saveSettings = etiz((CDIndexedPersistentObject*)a);
 		if (saveSettings)
 		{
@@ -30,14 +30,14 @@ internal partial class Module1
 	{
 		if (dfar(a))
 		{
-			if (etja((CDPersistentDataSync*)a) == nseSyncState.eSyncState.eSyncStateCancelled)
+			if (GetSyncState((CDPersistentDataSync*)a) == nseSyncState.eSyncState.eSyncStateCancelled)
 			{
 				ResetSync(a);
 			}
 		}
 		else
 		{
-			dfat(a, nseSyncState.eSyncState.eSyncStateCancelled);
+			SetSyncState(a, nseSyncState.eSyncState.eSyncStateCancelled);
 		}
 	}
 	/// <summary>
@@ -46,7 +46,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe UtilsLib.eEventZone GetEventZone(CBDataSync* a)
 	{
-		switch ((int)etjb((CDPersistentDataSync*)a))
+		switch ((int)GetDataSyncType((CDPersistentDataSync*)a))
 		{
 		case 2:
 			return UtilsLib.eEventZone.eEventZonePartner;

@@ -8680,11 +8680,11 @@ internal partial class Module1
 
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe nseSyncState.eSyncState etja(CDPersistentDataSync* p0);
+	internal static extern unsafe nseSyncState.eSyncState GetSyncState(CDPersistentDataSync* p0);
 
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int etjb(CDPersistentDataSync* p0);
+	internal static extern unsafe int GetDataSyncType(CDPersistentDataSync* p0);
 
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
@@ -11895,7 +11895,7 @@ internal partial class Module1
 
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void dfat(CBDataSync* p0, nseSyncState.eSyncState p1);
+	internal static extern unsafe void SetSyncState(CBDataSync* p0, nseSyncState.eSyncState p1);
 
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
