@@ -4,6 +4,7 @@ using ATL;
 using Sage.SBD.Accounts.Registration;
 using std;
 
+/// <summary>Functions of the native half that the code calls and that have no body here.</summary>
 internal partial class Module1
 {
 	/// <summary>The library of the native half, whose functions this module calls.</summary>
@@ -174,10 +175,7 @@ internal partial class Module1
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void ReleaseManagedClassFactories();
-}
-/// <summary>Functions of the native half that the code calls and that have no body here.</summary>
-internal partial class Module1
-{
+
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void AddAccdata(sbyte* p0, ulong p1);
@@ -2623,9 +2621,7 @@ internal partial class Module1
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void axrd();
-}
-internal partial class Module1
-{
+
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe NativeBlock050* SupplierFind(CBBusContext* p0, [MarshalAs(UnmanagedType.LPUTF8Str)] string p1);
