@@ -11052,7 +11052,7 @@ internal partial class Module1
 
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int ezte(CDPersistentTranusage* p0);
+	internal static extern unsafe uint ezte(CDPersistentTranusage* p0);
 
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
@@ -11200,7 +11200,7 @@ internal partial class Module1
 
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int ezys(CDPersistentTranusage* p0);
+	internal static extern unsafe uint ezys(CDPersistentTranusage* p0);
 
 	[DllImport(NativeHalf, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
