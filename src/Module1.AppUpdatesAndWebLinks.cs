@@ -692,9 +692,9 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool ComBstrLessThan(ATL.CComBSTR* self, ATL.CComBSTR* bstrSrc)
     {
-        // Only the result 1 from VarBstrCmp counts, so equal strings and lesser strings both give
-        // false. Flag 1024 and locale 0 are passed to VarBstrCmp unchanged.
-        return (byte) (VarBstrCmp(*(char**) self, *(char**) bstrSrc, 1024U, 0U) == 1 ? 1 : 0) != (byte) 0;
+        // Only the result 0 (less than) from VarBstrCmp counts, so equal and greater strings give
+        // false. Locale 1024 and flags 0 are passed to VarBstrCmp unchanged.
+        return (byte) (VarBstrCmp(*(char**) self, *(char**) bstrSrc, 1024U, 0U) == 0 ? 1 : 0) != (byte) 0;
     }
 
     internal static unsafe char** ComBstrAsCharPtrPtr(ATL.CComBSTR* self)

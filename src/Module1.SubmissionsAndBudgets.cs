@@ -66,7 +66,7 @@ internal partial class Module1
       CBESubmissionSettingsCollection* A_0)
     {
         // The copy and assign forms of this collection call different vector helpers.
-        AssignNativeVector((NativeVector*)a, (NativeVector*)A_0);
+        CopyNativeVector((NativeVector*)a, (NativeVector*)A_0);
         return a;
     }
 
@@ -74,7 +74,7 @@ internal partial class Module1
       CBESubmissionSettingsCollection* a,
       CBESubmissionSettingsCollection* A_0)
     {
-        CopyNativeVector((NativeVector*)a, (NativeVector*)A_0);
+        AssignNativeVector((NativeVector*)a, (NativeVector*)A_0);
         return a;
     }
 
